@@ -61,6 +61,15 @@ namespace Wellelix
         #endregion
 
 		/// <summary>
+		/// Cria a janela principal na conexao do thread atual.
+		/// </summary>
+		public FrmCardio(TelosThreadContext telosThread)
+		{
+			this.telosThread = telosThread;
+			InitializeComponent();
+		}
+
+		/// <summary>
 		/// Variável de designer requerida.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
