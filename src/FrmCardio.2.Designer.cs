@@ -5,6 +5,7 @@ namespace Wellelix
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.mainMenu1 = new System.Windows.Forms.MainMenu(this.components);
             this.mn1281 = new System.Windows.Forms.MenuItem();
             this.mn1282 = new System.Windows.Forms.MenuItem();
             this.mn1670 = new System.Windows.Forms.MenuItem();

@@ -537,10 +537,49 @@ namespace Wellelix
 			this.mn3523 = new System.Windows.Forms.MenuItem(); // PEG00028895 JUN2009
 			this.SuspendLayout();
 			//
+			// mainMenu1
+			// 
+			this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1281,
+			this.mn1898,
+			this.mn1899,
+			this.mn1900,
+			this.mn1901,
+			this.mn1902,
+			this.mn1903,
+			this.mn1904,
+			this.mn3364});
+			//
 			// mn1281
 			// 
 			this.mn1281.Text = "Beneficiário";
 			this.mn1281.Index = 0;
+			this.mn1281.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1282,
+			this.mn1670,
+			this.mn3475,
+			this.mn3473,
+			this.mn1512,
+			this.mn1461,
+			this.mn1539,
+			this.mn3485,
+			this.mn1350,
+			this.mn1349,
+			this.mn1594,
+			this.mn1537,
+			this.mn1538,
+			this.mn1575,
+			this.mn1514,
+			this.mn1605,
+			this.mn1689,
+			this.mn1688,
+			this.mn1716,
+			this.mn1826,
+			this.mn3389,
+			this.mn3447,
+			this.mn1300,
+			this.mn3521,
+			this.mn3555});
 			//
 			// mn1282
 			// 
@@ -586,6 +625,25 @@ namespace Wellelix
 			// 
 			this.mn1350.Text = "Cadastros";
 			this.mn1350.Index = 8;
+			this.mn1350.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1453,
+			this.mn1502,
+			this.mn1503,
+			this.mn1504,
+			this.mn1298,
+			this.mn1506,
+			this.mn1507,
+			this.mn1509,
+			this.mn1518,
+			this.mn1522,
+			this.mn1524,
+			this.mn1525,
+			this.mn1526,
+			this.mn1527,
+			this.mn1528,
+			this.mn1529,
+			this.mn1530,
+			this.mn1531});
 			//
 			// mn1453
 			// 
@@ -682,6 +740,40 @@ namespace Wellelix
 			// 
 			this.mn1349.Text = "Rotinas";
 			this.mn1349.Index = 9;
+			this.mn1349.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1348,
+			this.mn1497,
+			this.mn1460,
+			this.mn1473,
+			this.mn1474,
+			this.mn1475,
+			this.mn1496,
+			this.mn1476,
+			this.mn1546,
+			this.mn1477,
+			this.mn1656,
+			this.mn1478,
+			this.mn1544,
+			this.mn1545,
+			this.mn1576,
+			this.mn1577,
+			this.mn1632,
+			this.mn1633,
+			this.mn1634,
+			this.mn1671,
+			this.mn1635,
+			this.mn1637,
+			this.mn1638,
+			this.mn1639,
+			this.mn1715,
+			this.mn1828,
+			this.mn1743,
+			this.mn1836,
+			this.mn1837,
+			this.mn1838,
+			this.mn3266,
+			this.mn3490,
+			this.mn3499});
 
 
 			//
@@ -855,6 +947,13 @@ namespace Wellelix
 			// 
 			this.mn1594.Text = "Relatórios";
 			this.mn1594.Index = 10;
+			this.mn1594.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1567,
+			this.mn1508,
+			this.mn1625,
+			this.mn1000,
+			this.mn1738,
+			this.mn3477});
 			//
 			// mn1567
 			// 
@@ -962,6 +1061,16 @@ namespace Wellelix
 			// 
 			this.mn1898.Text = "Cadastros";
 			this.mn1898.Index = 1;
+			this.mn1898.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1906,
+			this.mn1907,
+			this.mn1908,
+			this.mn1909,
+			this.mn1912,
+			this.mn1913,
+			this.mn1920,
+			this.mn1921,
+			this.mn1923});
 
 
 			//PEG00025562  - Cadastros/Tabelas Gerais
@@ -970,6 +1079,27 @@ namespace Wellelix
 			// 
 			this.mn1906.Text = "Tabelas Gerais";
 			this.mn1906.Index = 0;
+			this.mn1906.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2076,
+			this.mn2077,
+			this.mn2081,
+			this.mn2083,
+			this.mn2085,
+			this.mn2086,
+			this.mn2087,
+			this.mn2088,
+			this.mn2089,
+			this.mn3308,
+			this.mn2090,
+			this.mn2091,
+			this.mn2092,
+			this.mn2093,
+			this.mn3202,
+			this.mn3291,
+			this.mn3317,
+			this.mn3379,
+			this.mn3382,
+			this.mn3483});
 			//
 			// mn2076
 			// 
@@ -1069,6 +1199,15 @@ namespace Wellelix
 			// 
 			this.mn1907.Text = "Coberturas";
 			this.mn1907.Index = 1;
+			this.mn1907.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2094,
+			this.mn2101,
+			this.mn2102,
+			this.mn2103,
+			this.mn2104,
+			this.mn2105,
+			this.mn3073,
+			this.mn3424});
 			//
 			// mn2094
 			// 
@@ -1118,6 +1257,17 @@ namespace Wellelix
 			// 
 			this.mn1908.Text = "Produtos";
 			this.mn1908.Index = 2;
+			this.mn1908.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2106,
+			this.mn3110,
+			this.mn2107,
+			this.mn2108,
+			this.mn2109,
+			this.mn2110,
+			this.mn2111,
+			this.mn2112,
+			this.mn3122,
+			this.mn3403});
 			//
 			// mn2106
 			// 
@@ -1168,6 +1318,14 @@ namespace Wellelix
 			// 
 			this.mn1909.Text = "Pessoas";
 			this.mn1909.Index = 3;
+			this.mn1909.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2127,
+			this.mn2128,
+			this.mn2129,
+			this.mn2130,
+			this.mn1910,
+			this.mn1911,
+			this.mn2960});
 
 			//PEG00025569  - Cadastros/Pessoa
 			//
@@ -1196,6 +1354,20 @@ namespace Wellelix
 			// 
 			this.mn1910.Text = "Informações Pessoais";
 			this.mn1910.Index = 4;
+			this.mn1910.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2113,
+			this.mn3109,
+			this.mn2114,
+			this.mn2115,
+			this.mn2116,
+			this.mn2117,
+			this.mn2118,
+			this.mn2119,
+			this.mn2120,
+			this.mn2121,
+			this.mn2122,
+			this.mn2123,
+			this.mn2124});
 			//
 			// mn2113
 			// 
@@ -1265,6 +1437,9 @@ namespace Wellelix
 			// 
 			this.mn1911.Text = "Logradouro";
 			this.mn1911.Index = 5;
+			this.mn1911.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2125,
+			this.mn2126});
 			//
 			// mn2125
 			// 
@@ -1286,6 +1461,29 @@ namespace Wellelix
 			// 
 			this.mn1912.Text = "Contratos";
 			this.mn1912.Index = 4;
+			this.mn1912.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2131,
+			this.mn2132,
+			this.mn2133,
+			this.mn2134,
+			this.mn2136,
+			this.mn2271,
+			this.mn2139,
+			this.mn2140,
+			this.mn3153,
+			this.mn2141,
+			this.mn2142,
+			this.mn2144,
+			this.mn2146,
+			this.mn2185,
+			this.mn2149,
+			this.mn2150,
+			this.mn2152,
+			this.mn2153,
+			this.mn3060,
+			this.mn2154,
+			this.mn2155,
+			this.mn3157});
 			//
 			// mn2131
 			// 
@@ -1398,6 +1596,21 @@ namespace Wellelix
 			// 
 			this.mn1913.Text = "Beneficiários";
 			this.mn1913.Index = 5;
+			this.mn1913.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2156,
+			this.mn2272,
+			this.mn2273,
+			this.mn2158,
+			this.mn1914,
+			this.mn1915,
+			this.mn1916,
+			this.mn1917,
+			this.mn1918,
+			this.mn1919,
+			this.mn3223,
+			this.mn3310,
+			this.mn3311,
+			this.mn3372});
 			//
 			// mn2156
 			// 
@@ -1424,6 +1637,30 @@ namespace Wellelix
 			// 
 			this.mn1914.Text = "Movimentações Cadastrais";
 			this.mn1914.Index = 4;
+			this.mn1914.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2159,
+			this.mn3108,
+			this.mn2161,
+			this.mn2163,
+			this.mn2164,
+			this.mn2166,
+			this.mn2168,
+			this.mn2170,
+			this.mn2171,
+			this.mn2173,
+			this.mn2174,
+			this.mn3097,
+			this.mn2178,
+			this.mn2274,
+			this.mn2176,
+			this.mn2180,
+			this.mn3321,
+			this.mn3319,
+			this.mn3062,
+			this.mn2182,
+			this.mn3217,
+			this.mn3326,
+			this.mn3491});
 			//
 			// mn2159
 			// 
@@ -1536,6 +1773,12 @@ namespace Wellelix
 			// 
 			this.mn1915.Text = "Movimentação Batch";
 			this.mn1915.Index = 5;
+			this.mn1915.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2187,
+			this.mn2189,
+			this.mn2191,
+			this.mn2192,
+			this.mn2195});
 			//
 			// mn2187
 			// 
@@ -1567,6 +1810,13 @@ namespace Wellelix
 			// 
 			this.mn1916.Text = "Revisão Cadastral";
 			this.mn1916.Index = 6;
+			this.mn1916.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2196,
+			this.mn2198,
+			this.mn2200,
+			this.mn2961,
+			this.mn3117,
+			this.mn3133});
 			//
 			// mn2196
 			// 
@@ -1600,6 +1850,20 @@ namespace Wellelix
 			// 
 			this.mn1917.Text = "Cartões";
 			this.mn1917.Index = 7;
+			this.mn1917.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2202,
+			this.mn2204,
+			this.mn2205,
+			this.mn2207,
+			this.mn2210,
+			this.mn2212,
+			this.mn2213,
+			this.mn2214,
+			this.mn2215,
+			this.mn2216,
+			this.mn2217,
+			this.mn2218,
+			this.mn2969});
 			//
 			// mn2202
 			// 
@@ -1668,6 +1932,10 @@ namespace Wellelix
 			// 
 			this.mn1918.Text = "Cardio DB";
 			this.mn1918.Index = 8;
+			this.mn1918.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2219,
+			this.mn2220,
+			this.mn2221});
 			//
 			// mn2219
 			// 
@@ -1690,6 +1958,16 @@ namespace Wellelix
 			// 
 			this.mn1919.Text = "Informações do Beneficiário";
 			this.mn1919.Index = 9;
+			this.mn1919.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2233,
+			this.mn2235,
+			this.mn2236,
+			this.mn2238,
+			this.mn2239,
+			this.mn2241,
+			this.mn2243,
+			this.mn2245,
+			this.mn2247});
 			//
 			// mn2233
 			// 
@@ -1759,6 +2037,25 @@ namespace Wellelix
 			// 
 			this.mn1920.Text = "Fornecedores";
 			this.mn1920.Index = 6;
+			this.mn1920.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2252,
+			this.mn2275,
+			this.mn2276,
+			this.mn3154,
+			this.mn2253,
+			this.mn2256,
+			this.mn2263,
+			this.mn2303,
+			this.mn2304,
+			this.mn2305,
+			this.mn2307,
+			this.mn2312,
+			this.mn2948,
+			this.mn3120,
+			this.mn3252,
+			this.mn3253,
+			this.mn3254,
+			this.mn3255});
 			//
 			// mn2252
 			// 
@@ -1824,6 +2121,9 @@ namespace Wellelix
 			//PEG00023054 JUL2009 - Cad.Fornecedor
 			mn3252.Text = "Áreas de Atuação";
 			this.mn3252.Index = 14;			
+			this.mn3252.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3371,
+			this.mn3111});
 			//PEG00031621 JAN2010 - Pagto a Credenciado
 			mn3371.Text = "Área de Atuação CFM";
 			this.mn3371.Index = 0;			
@@ -1833,6 +2133,9 @@ namespace Wellelix
 			//PEG00028712 JUN2009
 			mn3253.Text = "Vínculos";
 			this.mn3253.Index = 15;			
+			this.mn3253.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2308,
+			this.mn2310});
 			//PEG00031129 DEZ2009
 			mn2308.Text = "Classe Vínculo Prestador";
 			this.mn2308.Index = 0;
@@ -1844,6 +2147,13 @@ namespace Wellelix
 			//PEG00028713 JUN2009
 			mn3254.Text = "Glosas";
 			this.mn3254.Index = 16;			
+			this.mn3254.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2314,
+			this.mn2316,
+			this.mn2317,
+			this.mn2318,
+			this.mn2320,
+			this.mn3121});
 			//
 			// mn2314
 			// 
@@ -1876,6 +2186,13 @@ namespace Wellelix
 			//PEG00028714 JUN2009
 			mn3255.Text = "Redes Referenciadas";
 			this.mn3255.Index = 17;			
+			this.mn3255.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2321,
+			this.mn2322,
+			this.mn2323,
+			this.mn2325,
+			this.mn3548,
+			this.mn3550});
 			//
 			// mn2321
 			// 
@@ -1907,6 +2224,15 @@ namespace Wellelix
 			// 
 			this.mn1921.Text = "Vendas";
 			this.mn1921.Index = 7;
+			this.mn1921.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2327,
+			this.mn2328,
+			this.mn2330,
+			this.mn2331,
+			this.mn2332,
+			this.mn2333,
+			this.mn3155,
+			this.mn1922});
 			//
 			// mn2327
 			// 
@@ -1946,6 +2272,23 @@ namespace Wellelix
 			// 
 			this.mn1922.Text = "Comissões";
 			this.mn1922.Index = 7;
+			this.mn1922.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2334,
+			this.mn2335,
+			this.mn2336,
+			this.mn2337,
+			this.mn2338,
+			this.mn2340,
+			this.mn2341,
+			this.mn2343,
+			this.mn2950,
+			this.mn2951,
+			this.mn2952,
+			this.mn2953,
+			this.mn2954,
+			this.mn2955,
+			this.mn2956,
+			this.mn2949});
 			//
 			// mn2334
 			// 
@@ -2017,6 +2360,21 @@ namespace Wellelix
 			// 
 			this.mn1923.Text = "Autorizador";
 			this.mn1923.Index = 8;
+			this.mn1923.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2250,
+			this.mn2367,
+			this.mn2368,
+			this.mn2373,
+			this.mn2376,
+			this.mn2377,
+			this.mn2379,
+			this.mn3214,
+			this.mn1710,
+			this.mn3435,
+			this.mn3433,
+			this.mn3434,
+			this.mn3436,
+			this.mn3437});
 			//
 			// mn2250
 			// 
@@ -2066,6 +2424,15 @@ namespace Wellelix
 			// 
 			this.mn3435.Text = "Negociações";
 			this.mn3435.Index = 9;
+			this.mn3435.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2348,
+			this.mn2352,
+			this.mn2350,
+			this.mn3067,
+			this.mn3380,
+			this.mn2958,
+			this.mn2957,
+			this.mn3524});
 			//
 			// mn2348
 			// 
@@ -2101,6 +2468,10 @@ namespace Wellelix
 			// 
 			this.mn3433.Text = "Motivos";
 			this.mn3433.Index = 10;
+			this.mn3433.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2347,
+			this.mn2364,
+			this.mn2365});
 			//
 			// mn2347
 			// 
@@ -2121,6 +2492,12 @@ namespace Wellelix
 			// 
 			this.mn3434.Text = "Glosas";
 			this.mn3434.Index = 11;
+			this.mn3434.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2355,
+			this.mn2356,
+			this.mn2358,
+			this.mn2360,
+			this.mn2362});
 			//
 			// mn2355
 			// 
@@ -2151,6 +2528,10 @@ namespace Wellelix
 			// 
 			this.mn3436.Text = "Captura";
 			this.mn3436.Index = 12;
+			this.mn3436.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2369,
+			this.mn2370,
+			this.mn2371});
 			//
 			// mn2369
 			// 
@@ -2167,6 +2548,12 @@ namespace Wellelix
 			// 
 			this.mn3437.Text = "Biometria";
 			this.mn3437.Index = 13;
+			this.mn3437.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3438,
+			this.mn3439,
+			this.mn3440,
+			this.mn3441,
+			this.mn3442});
 			//
 			// mn3438
 			// 
@@ -2198,10 +2585,20 @@ namespace Wellelix
 			//PEG00012242 e PEG00012243 NOV2008
 			mn1899.Text = "Produção Médica";
 			mn1899.Index = 2;
+			mn1899.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3299,
+			mn1924,
+			mn1925,
+			mn1926,
+			mn1927,
+			mn1938});
 
 			//PEG00012238  SET2008
 			mn3299.Text = "Tabelas Gerais";
 			mn3299.Index = 0;
+			mn3299.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3298,
+			mn3300});
 
 			//PEG00012238  SET2008
 			mn3298.Text = "Motivo Encerramento";
@@ -2216,6 +2613,38 @@ namespace Wellelix
 			// 
 			this.mn1924.Text = "Cadastro Serviços";
 			this.mn1924.Index = 1;
+			this.mn1924.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2078,
+			this.mn2079,
+			this.mn2080,
+			this.mn2082,
+			this.mn2084,
+			this.mn2095,
+			this.mn2096,
+			this.mn2097,
+			this.mn2098,
+			this.mn3160,
+			this.mn2099,
+			this.mn2100,
+			this.mn2135,
+			this.mn2137,
+			this.mn2138,
+			this.mn2143,
+			this.mn2145,
+			this.mn2946,
+			this.mn2947,
+			this.mn3203,
+			this.mn3233,
+			this.mn3244,
+			this.mn3248,
+			this.mn3282,
+			this.mn3283,
+			this.mn3373,
+			this.mn3397,
+			this.mn3422,
+			this.mn3427,
+			this.mn3546,
+			this.mn3547});
 			//
 			// mn2078
 			// 
@@ -2343,6 +2772,17 @@ namespace Wellelix
 			// 
 			this.mn1925.Text = "Tabelas de Serviços";
 			this.mn1925.Index = 2;
+			this.mn1925.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2147,
+			this.mn2148,
+			this.mn2151,
+			this.mn2157,
+			this.mn2945,
+			this.mn2964,
+			this.mn3149,
+			this.mn3152,
+			this.mn3259,
+			this.mn3267});
 			//
 			// mn2147
 			// 
@@ -2389,6 +2829,10 @@ namespace Wellelix
 			// 
 			this.mn1926.Text = "Parâmetro de Cálculo";
 			this.mn1926.Index = 3;
+			this.mn1926.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2160,
+			this.mn2162,
+			this.mn2165});
 			//
 			// mn2160
 			// 
@@ -2411,11 +2855,28 @@ namespace Wellelix
 			// 
 			this.mn1927.Text = "Movimentação Eventos";
 			this.mn1927.Index = 4;
+			this.mn1927.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1928,
+			this.mn1929,
+			this.mn1930,
+			this.mn1933,
+			this.mn1934,
+			this.mn1935,
+			this.mn1936,
+			this.mn1937,
+			this.mn3472});
 			//
 			// mn1928
 			// 
 			this.mn1928.Text = "Importações";
 			this.mn1928.Index = 0;
+			this.mn1928.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2167,
+			this.mn2169,
+			this.mn2172,
+			this.mn2175,
+			this.mn2972,
+			this.mn3479});
 			//
 			// mn2167
 			// 
@@ -2448,6 +2909,14 @@ namespace Wellelix
 			// 
 			this.mn1929.Text = "Exportações";
 			this.mn1929.Index = 1;
+			this.mn1929.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2177,
+			this.mn2179,
+			this.mn2181,
+			this.mn2183,
+			this.mn2184,
+			this.mn2186,
+			this.mn2188});
 		}
 	}
 }

@@ -27,8 +27,24 @@ namespace Wellelix
 			this.mn2188.Index = 6;
 			this.mn1930.Text = "Digitação";
 			this.mn1930.Index = 2;
+			this.mn1930.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1931,
+			this.mn1932,
+			this.mn3195,
+			this.mn3357,
+			this.mn3474});
 			this.mn1931.Text = "Local";
 			this.mn1931.Index = 0;
+			this.mn1931.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2190,
+			this.mn2193,
+			this.mn2194,
+			this.mn2197,
+			this.mn2199,
+			this.mn2201,
+			this.mn3338,
+			this.mn3339,
+			this.mn3486});
 			this.mn2190.Text = "Lote Doc. Serviço";
 			this.mn2190.Index = 0;
 			this.mn2193.Text = "Consultas Médicas";
@@ -49,6 +65,12 @@ namespace Wellelix
 			this.mn3486.Index = 8;
 			this.mn1932.Text = "Intercâmbio";
 			this.mn1932.Index = 1;
+			this.mn1932.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2203,
+			this.mn2206,
+			this.mn2208,
+			this.mn2209,
+			this.mn2211});
 			this.mn2203.Text = "Lote Doc. Serviço Faturas Intercâmbio";
 			this.mn2203.Index = 0;
 			this.mn2206.Text = "Consultas Médicas Intercâmbio";
@@ -61,6 +83,10 @@ namespace Wellelix
 			this.mn2211.Index = 4;
 			this.mn3195.Text = "Contestação";
 			this.mn3195.Index = 2;
+			this.mn3195.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3192,
+			this.mn3193,
+			this.mn3194});
 			this.mn3192.Text = "Digitação Question. Câmara Contestação - PTU A550";
 			this.mn3192.Index = 0;
 			this.mn3193.Text = "Digitação Eventos Contestação";
@@ -73,6 +99,16 @@ namespace Wellelix
 			this.mn3474.Index = 4;
 			this.mn1933.Text = "Auditoria";
 			this.mn1933.Index = 3;
+			this.mn1933.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2222,
+			this.mn2223,
+			this.mn2224,
+			this.mn2225,
+			this.mn2226,
+			this.mn2227,
+			this.mn2228,
+			this.mn3566,
+			this.mn3556});
 			this.mn2222.Text = "Auditoria Item Evento";
 			this.mn2222.Index = 0;
 			this.mn2223.Text = "Auditoria Evento/Item";
@@ -93,6 +129,20 @@ namespace Wellelix
 			this.mn3556.Index = 8;
 			this.mn1934.Text = "Revisões";
 			this.mn1934.Index = 4;
+			this.mn1934.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2229,
+			this.mn2230,
+			this.mn2231,
+			this.mn2232,
+			this.mn2234,
+			this.mn2237,
+			this.mn2975,
+			this.mn2976,
+			this.mn3369,
+			this.mn3488,
+			this.mn3487,
+			this.mn3500,
+			this.mn3515});
 			this.mn2229.Text = "Revisão Item Evento";
 			this.mn2229.Index = 0;
 			this.mn2230.Text = "Revisão Evento/Item Evento";
@@ -121,12 +171,22 @@ namespace Wellelix
 			this.mn3515.Index = 12;
 			this.mn1935.Text = "Conclusões";
 			this.mn1935.Index = 5;
+			this.mn1935.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2240,
+			this.mn2242});
 			this.mn2240.Text = "Conclusão Item Evento";
 			this.mn2240.Index = 0;
 			this.mn2242.Text = "Desfaz Conclusão Item Evento";
 			this.mn2242.Index = 1;
 			this.mn1936.Text = "Consulta Eventos";
 			this.mn1936.Index = 6;
+			this.mn1936.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2244,
+			this.mn2246,
+			this.mn2248,
+			this.mn2249,
+			this.mn3367,
+			this.mn3536});
 			this.mn2244.Text = "Lote Doc. Serviço";
 			this.mn2244.Index = 0;
 			this.mn2246.Text = "Evento";
@@ -141,6 +201,18 @@ namespace Wellelix
 			this.mn3536.Index = 5;
 			this.mn1937.Text = "Consulta Solicitações";
 			this.mn1937.Index = 7;
+			this.mn1937.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3476,
+			this.mn2254,
+			this.mn2255,
+			this.mn2257,
+			this.mn2259,
+			this.mn2258,
+			this.mn2965,
+			this.mn2966,
+			this.mn2967,
+			this.mn2963,
+			this.mn2251});
 			this.mn3476.Text = "Solicitação Serviço";
 			this.mn3476.Index = 0;
 			this.mn2254.Text = "Transação da Solicitação";
@@ -165,10 +237,18 @@ namespace Wellelix
 			this.mn2251.Index = 10;
 			this.mn3472.Text = "Consulta Lotes Anexos Clínicos";
 			this.mn3472.Index = 8;
+			this.mn3472.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3469});
 			this.mn3469.Text = "Lote Anexos";
 			this.mn3469.Index = 0;
 			this.mn1938.Text = "Protocolo";
 			this.mn1938.Index = 5;
+			this.mn1938.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2260,
+			this.mn2261,
+			this.mn2262,
+			this.mn2264,
+			this.mn2265});
 			this.mn2260.Text = "Protocolo";
 			this.mn2260.Index = 0;
 			this.mn2261.Text = "Doc. Protocolo";
@@ -181,8 +261,18 @@ namespace Wellelix
 			this.mn2265.Index = 4;
 			this.mn1900.Text = "Cobranças";
 			this.mn1900.Index = 3;
+			this.mn1900.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1939,
+			this.mn1940,
+			this.mn1952});
 			this.mn1939.Text = "Negociação Tabela Cobrança";
 			this.mn1939.Index = 0;
+			this.mn1939.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2266,
+			this.mn2267,
+			this.mn2268,
+			this.mn2269,
+			this.mn2270});
 			this.mn2266.Text = "Classe Negociação Tabela Serviços";
 			this.mn2266.Index = 0;
 			this.mn2267.Text = "Negociação de Tabelas de Cobrança";
@@ -195,8 +285,24 @@ namespace Wellelix
 			this.mn2270.Index = 4;
 			this.mn1940.Text = "Cobrança Pré-Pagamento";
 			this.mn1940.Index = 1;
+			this.mn1940.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1941,
+			this.mn1942,
+			this.mn1943,
+			this.mn1944,
+			this.mn1945,
+			this.mn1946,
+			this.mn1947,
+			this.mn1948,
+			this.mn1949,
+			this.mn1951});
 			this.mn1941.Text = "Rateios de Atos";
 			this.mn1941.Index = 0;
+			this.mn1941.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2277,
+			this.mn2278,
+			this.mn2279,
+			this.mn2970});
 			this.mn2277.Text = "Geração de Percentuais de Atos - Automático";
 			this.mn2277.Index = 0;
 			this.mn2278.Text = "Geração de Percentuais de Atos";
@@ -207,6 +313,13 @@ namespace Wellelix
 			this.mn2970.Index = 3;
 			this.mn1942.Text = "Negociação Pré";
 			this.mn1942.Index = 1;
+			this.mn1942.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2280,
+			this.mn2281,
+			this.mn2282,
+			this.mn2283,
+			this.mn2285,
+			this.mn2286});
 			this.mn2280.Text = "Negociação Pré-Pagamento";
 			this.mn2280.Index = 0;
 			this.mn2281.Text = "Tabela de Preços Pré-Pagamento";
@@ -221,6 +334,11 @@ namespace Wellelix
 			this.mn2286.Index = 5;
 			this.mn1943.Text = "Reajuste Preço Tabela Pré";
 			this.mn1943.Index = 2;
+			this.mn1943.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2287,
+			this.mn2288,
+			this.mn2289,
+			this.mn3428});
 			this.mn2287.Text = "Reajusta Preços Tabela Pré";
 			this.mn2287.Index = 0;
 			this.mn2288.Text = "Desfazer Reajuste Preços Tabela Pré";
@@ -231,6 +349,14 @@ namespace Wellelix
 			this.mn3428.Index = 3;
 			this.mn1944.Text = "Lançamentos de Ajustes";
 			this.mn1944.Index = 3;
+			this.mn1944.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2290,
+			this.mn2291,
+			this.mn2292,
+			this.mn3028,
+			this.mn3269,
+			this.mn3268,
+			this.mn3290});
 			this.mn2290.Text = "Ajuste de Cobrança na Competência";
 			this.mn2290.Index = 0;
 			this.mn2291.Text = "Ajuste Financeiro de Cobrança";
@@ -247,6 +373,17 @@ namespace Wellelix
 			this.mn3290.Index = 6;
 			this.mn1945.Text = "Valorizações";
 			this.mn1945.Index = 4;
+			this.mn1945.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2293,
+			this.mn3355,
+			this.mn2294,
+			this.mn2295,
+			this.mn2296,
+			this.mn2297,
+			this.mn2298,
+			this.mn3027,
+			this.mn2300,
+			this.mn3353});
 			this.mn2293.Text = "Valorização de Cobrança dos Módulos";
 			this.mn2293.Index = 0;
 			this.mn3355.Text = "Valorização de Cobrança de Mensalidades";
@@ -269,6 +406,12 @@ namespace Wellelix
 			this.mn3353.Index = 9;
 			this.mn1946.Text = "Geração Itens Financeiros";
 			this.mn1946.Index = 5;
+			this.mn1946.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2306,
+			this.mn2309,
+			this.mn2311,
+			this.mn2313,
+			this.mn2324});
 			this.mn2306.Text = "Geração de Itens Finan. de Mód. Competência";
 			this.mn2306.Index = 0;
 			this.mn2309.Text = "Geração de Itens Finan. de Mov. Cadastrais";
@@ -281,6 +424,25 @@ namespace Wellelix
 			this.mn2324.Index = 4;
 			this.mn1947.Text = "Documento Financeiro";
 			this.mn1947.Index = 6;
+			this.mn1947.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2326,
+			this.mn2329,
+			this.mn2339,
+			this.mn2342,
+			this.mn2349,
+			this.mn2351,
+			this.mn2353,
+			this.mn3131,
+			this.mn3144,
+			this.mn2357,
+			this.mn2359,
+			this.mn2361,
+			this.mn2991,
+			this.mn2992,
+			this.mn3136,
+			this.mn3135,
+			this.mn3141,
+			this.mn3137});
 			this.mn2326.Text = "Geração de Documento Financeiro";
 			this.mn2326.Index = 0;
 			this.mn2329.Text = "Geração do Número do Documento";
@@ -319,6 +481,23 @@ namespace Wellelix
 			this.mn3137.Index = 17;
 			this.mn1948.Text = "Documento Bancário";
 			this.mn1948.Index = 7;
+			this.mn1948.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2372,
+			this.mn2375,
+			this.mn2478,
+			this.mn2380,
+			this.mn2381,
+			this.mn2985,
+			this.mn2986,
+			this.mn2987,
+			this.mn2988,
+			this.mn2989,
+			this.mn2990,
+			this.mn2993,
+			this.mn2994,
+			this.mn2995,
+			this.mn2996,
+			this.mn2997});
 			this.mn2372.Text = "Cancelamento Auto. Doc. Bancário Cobr. PJ";
 			this.mn2372.Index = 0;
 			this.mn2375.Text = "Cancelamento Manual Doc. Bancário Cobr. PJ";
@@ -353,6 +532,15 @@ namespace Wellelix
 			this.mn2997.Index = 15;
 			this.mn1949.Text = "Faturas e Boletos";
 			this.mn1949.Index = 8;
+			this.mn1949.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2383,
+			this.mn2384,
+			this.mn2385,
+			this.mn2386,
+			this.mn2387,
+			this.mn2388,
+			this.mn2389,
+			this.mn2390});
 			this.mn2383.Text = "Emissão de Faturas";
 			this.mn2383.Index = 0;
 			this.mn2384.Text = "Emissão de Carnês";
@@ -371,14 +559,44 @@ namespace Wellelix
 			this.mn2390.Index = 7;
 			this.mn1951.Text = "Exportações";
 			this.mn1951.Index = 9;
+			this.mn1951.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2391,
+			this.mn2392});
 			this.mn2391.Text = "PTU A800 - Fatura de Mensalidade";
 			this.mn2391.Index = 0;
 			this.mn2392.Text = "PTU A600 - Faturas Câmara de Compensação";
 			this.mn2392.Index = 1;
 			this.mn1952.Text = "Cobrança Pós-Pagamento";
 			this.mn1952.Index = 2;
+			this.mn1952.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1953,
+			this.mn1955,
+			this.mn1956,
+			this.mn1957,
+			this.mn1958,
+			this.mn1959,
+			this.mn1960,
+			this.mn1961,
+			this.mn3187,
+			this.mn3463});
 			this.mn1953.Text = "Negociação Pós";
 			this.mn1953.Index = 0;
+			this.mn1953.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2393,
+			this.mn2394,
+			this.mn2395,
+			this.mn2397,
+			this.mn2406,
+			this.mn2404,
+			this.mn2402,
+			this.mn2410,
+			this.mn2412,
+			this.mn2414,
+			this.mn2415,
+			this.mn2417,
+			this.mn2419,
+			this.mn2421,
+			this.mn2422});
 			this.mn2393.Text = "Tipo de Negociação de Participação";
 			this.mn2393.Index = 0;
 			this.mn2394.Text = "Tipo de Negociação de Franquia de Utilização";
@@ -411,6 +629,11 @@ namespace Wellelix
 			this.mn2422.Index = 14;
 			this.mn1955.Text = "Lançamentos de Ajustes";
 			this.mn1955.Index = 1;
+			this.mn1955.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2424,
+			this.mn2427,
+			this.mn3029,
+			this.mn2962});
 			this.mn2424.Text = "Ajuste de Cobrança na Competência";
 			this.mn2424.Index = 0;
 			this.mn2427.Text = "Ajuste Financeiro de Cobrança";
@@ -421,6 +644,10 @@ namespace Wellelix
 			this.mn2962.Index = 3;
 			this.mn1956.Text = "Valorizações";
 			this.mn1956.Index = 2;
+			this.mn1956.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2435,
+			this.mn2437,
+			this.mn2971});
 			this.mn2435.Text = "Valorização de Cobrança das Composições";
 			this.mn2435.Index = 0;
 			this.mn2437.Text = "Desfaz Valorização Cobrança das Composições";
@@ -429,6 +656,10 @@ namespace Wellelix
 			this.mn2971.Index = 2;
 			this.mn1957.Text = "Geração Itens Financeiros";
 			this.mn1957.Index = 3;
+			this.mn1957.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2438,
+			this.mn3250,
+			this.mn2440});
 			this.mn2438.Text = "Geração de Itens Financeiros de Composições";
 			this.mn2438.Index = 0;
 			this.mn3250.Text = "Geração de Itens Finan. de Ajustes Nominais";
@@ -437,6 +668,27 @@ namespace Wellelix
 			this.mn2440.Index = 2;
 			this.mn1958.Text = "Documento Financeiro";
 			this.mn1958.Index = 4;
+			this.mn1958.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2443,
+			this.mn3189,
+			this.mn2445,
+			this.mn2450,
+			this.mn2452,
+			this.mn2454,
+			this.mn2455,
+			this.mn2457,
+			this.mn3143,
+			this.mn3145,
+			this.mn2463,
+			this.mn2465,
+			this.mn2466,
+			this.mn3004,
+			this.mn3005,
+			this.mn3138,
+			this.mn3139,
+			this.mn3140,
+			this.mn3142,
+			this.mn3494});
 			this.mn2443.Text = "Geração de Documento Financeiro";
 			this.mn2443.Index = 0;
 			this.mn3189.Text = "Geração Question. Câmara de Contestação - PTU A550";
@@ -479,6 +731,23 @@ namespace Wellelix
 			this.mn3494.Index = 19;
 			this.mn1959.Text = "Documento Bancário";
 			this.mn1959.Index = 5;
+			this.mn1959.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2470,
+			this.mn2472,
+			this.mn2382,
+			this.mn2481,
+			this.mn2476,
+			this.mn2998,
+			this.mn2999,
+			this.mn3000,
+			this.mn3001,
+			this.mn3002,
+			this.mn3003,
+			this.mn3006,
+			this.mn3007,
+			this.mn3008,
+			this.mn3009,
+			this.mn3010});
 			this.mn2470.Text = "Cancelamento Auto. Doc. Bancário Cobr. PJ";
 			this.mn2470.Index = 0;
 			this.mn2472.Text = "Cancelamento Manual Doc. Bancário Cobr. PJ";
@@ -513,6 +782,15 @@ namespace Wellelix
 			this.mn3010.Index = 15;
 			this.mn1960.Text = "Faturas e Boletos";
 			this.mn1960.Index = 6;
+			this.mn1960.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2490,
+			this.mn2491,
+			this.mn2493,
+			this.mn2495,
+			this.mn2498,
+			this.mn2500,
+			this.mn2502,
+			this.mn2506});
 			this.mn2490.Text = "Emissão de Faturas";
 			this.mn2490.Index = 0;
 			this.mn2491.Text = "Emissão de Carnês";
@@ -531,6 +809,14 @@ namespace Wellelix
 			this.mn2506.Index = 7;
 			this.mn1961.Text = "Exportações";
 			this.mn1961.Index = 7;
+			this.mn1961.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2508,
+			this.mn2510,
+			this.mn3191,
+			this.mn2517,
+			this.mn2520,
+			this.mn2521,
+			this.mn2525});
 			this.mn2508.Text = "PTU A500 - Eventos/TISS";
 			this.mn2508.Index = 0;
 			this.mn2510.Text = "PTU A500 - Eventos/TISS (Empresa)";
@@ -547,6 +833,10 @@ namespace Wellelix
 			this.mn2525.Index = 6;
 			this.mn3187.Text = "Digitação Contestação";
 			this.mn3187.Index = 8;
+			this.mn3187.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3184,
+			this.mn3185,
+			this.mn3186});
 			this.mn3184.Text = "Digitação Question. Câmara Contestação - PTU A550";
 			this.mn3184.Index = 0;
 			this.mn3185.Text = "Digitação Eventos Contestação";
@@ -555,6 +845,15 @@ namespace Wellelix
 			this.mn3186.Index = 2;
 			this.mn3463.Text = "Conta Corrente Participação";
 			this.mn3463.Index = 9;
+			this.mn3463.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3456,
+			this.mn3459,
+			this.mn3464,
+			this.mn3460,
+			this.mn3461,
+			this.mn3458,
+			this.mn3465,
+			this.mn3467});
 			this.mn3456.Text = "Tipo Negociação Conta Corrente Participação";
 			this.mn3456.Index = 0;
 			this.mn3459.Text = "Conta Corrente Participação";
@@ -573,8 +872,26 @@ namespace Wellelix
 			this.mn3467.Index = 7;
 			this.mn1901.Text = "Pagamentos";
 			this.mn1901.Index = 4;
+			this.mn1901.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1962,
+			this.mn1963,
+			this.mn1964,
+			this.mn1971,
+			this.mn1978,
+			this.mn1985,
+			this.mn1987});
 			this.mn1962.Text = "Negociação Pagamento";
 			this.mn1962.Index = 0;
+			this.mn1962.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2396,
+			this.mn2399,
+			this.mn2401,
+			this.mn2403,
+			this.mn2405,
+			this.mn2407,
+			this.mn2408,
+			this.mn3222,
+			this.mn3412});
 			this.mn2396.Text = "Negociação de Tabelas de Pagamento";
 			this.mn2396.Index = 0;
 			this.mn2399.Text = "Negociação de Tabelas de Serviços";
@@ -595,14 +912,31 @@ namespace Wellelix
 			this.mn3412.Index = 8;
 			this.mn1963.Text = "Regulador";
 			this.mn1963.Index = 1;
+			this.mn1963.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2409,
+			this.mn2411});
 			this.mn2409.Text = "Tipo Regulador Pagamento";
 			this.mn2409.Index = 0;
 			this.mn2411.Text = "Tipo Agrupamento Regulador Pagamento";
 			this.mn2411.Index = 1;
 			this.mn1964.Text = "Pagamento Prestadores Locais";
 			this.mn1964.Index = 2;
+			this.mn1964.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1965,
+			this.mn1966,
+			this.mn1967,
+			this.mn1968,
+			this.mn1969,
+			this.mn1970,
+			this.mn1988});
 			this.mn1965.Text = "Resumo Serviços Realizados";
 			this.mn1965.Index = 0;
+			this.mn1965.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2413,
+			this.mn2416,
+			this.mn2418,
+			this.mn2420,
+			this.mn2423});
 			this.mn2413.Text = "Resumo Serviços Realizados";
 			this.mn2413.Index = 0;
 			this.mn2416.Text = "Geração de Resumo Serviços Realizados";
@@ -615,6 +949,10 @@ namespace Wellelix
 			this.mn2423.Index = 4;
 			this.mn1966.Text = "Valorização dos Eventos para Pagamento";
 			this.mn1966.Index = 1;
+			this.mn1966.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2425,
+			this.mn2426,
+			this.mn2428});
 			this.mn2425.Text = "Valorização das Composições";
 			this.mn2425.Index = 0;
 			this.mn2426.Text = "Desfaz Cálculo de Valores a Pagar";
@@ -623,10 +961,16 @@ namespace Wellelix
 			this.mn2428.Index = 2;
 			this.mn1967.Text = "Geração de Adiantamento Financeiro";
 			this.mn1967.Index = 2;
+			this.mn1967.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2429});
 			this.mn2429.Text = "Geração de Adiantamento Financeiro";
 			this.mn2429.Index = 0;
 			this.mn1968.Text = "Lançamento de Ajustes";
 			this.mn1968.Index = 3;
+			this.mn1968.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2430,
+			this.mn2431,
+			this.mn3406});
 			this.mn2430.Text = "Ajuste de Pagamento na Competência";
 			this.mn2430.Index = 0;
 			this.mn2431.Text = "Ajustes Periódicos de Pagamento";
@@ -635,6 +979,11 @@ namespace Wellelix
 			this.mn3406.Index = 2;
 			this.mn1969.Text = "Geração de Itens Financeiros";
 			this.mn1969.Index = 4;
+			this.mn1969.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2433,
+			this.mn2434,
+			this.mn2436,
+			this.mn2968});
 			this.mn2433.Text = "Geração de Composições";
 			this.mn2433.Index = 0;
 			this.mn2434.Text = "Geração de Ajustes Nominais";
@@ -645,6 +994,23 @@ namespace Wellelix
 			this.mn2968.Index = 3;
 			this.mn1970.Text = "Documento Financeiro";
 			this.mn1970.Index = 5;
+			this.mn1970.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2439,
+			this.mn2441,
+			this.mn2442,
+			this.mn2444,
+			this.mn2446,
+			this.mn2447,
+			this.mn2448,
+			this.mn3146,
+			this.mn2449,
+			this.mn2451,
+			this.mn2453,
+			this.mn2456,
+			this.mn2458,
+			this.mn2460,
+			this.mn3016,
+			this.mn3017});
 			this.mn2439.Text = "Geração de Documento Financeiro";
 			this.mn2439.Index = 0;
 			this.mn2441.Text = "Geração do Número do Documento";
@@ -679,6 +1045,17 @@ namespace Wellelix
 			this.mn3017.Index = 15;
 			this.mn1988.Text = "Relação Bancária";
 			this.mn1988.Index = 6;
+			this.mn1988.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2462,
+			this.mn2464,
+			this.mn2467,
+			this.mn2468,
+			this.mn3011,
+			this.mn3012,
+			this.mn3013,
+			this.mn3014,
+			this.mn3015,
+			this.mn3303});
 			this.mn2462.Text = "Emissão Relação Bancária";
 			this.mn2462.Index = 0;
 			this.mn2464.Text = "Processa Retorno Bancário Pag.";
@@ -701,8 +1078,19 @@ namespace Wellelix
 			this.mn3303.Index = 9;
 			this.mn1971.Text = "Pagamento Unimeds - POS";
 			this.mn1971.Index = 3;
+			this.mn1971.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1972,
+			this.mn1974,
+			this.mn1975,
+			this.mn1976,
+			this.mn1977});
 			this.mn1972.Text = "Importações";
 			this.mn1972.Index = 0;
+			this.mn1972.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2469,
+			this.mn3190,
+			this.mn2471,
+			this.mn3480});
 			this.mn2469.Text = "PTU A500 - Eventos/TISS";
 			this.mn2469.Index = 0;
 			this.mn3190.Text = "PTU A550 - Importação Contestação";
@@ -713,24 +1101,60 @@ namespace Wellelix
 			this.mn3480.Index = 3;
 			this.mn1974.Text = "Valorização dos Eventos para Pagamento";
 			this.mn1974.Index = 1;
+			this.mn1974.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2473,
+			this.mn2474});
 			this.mn2473.Text = "Valorização das Composições";
 			this.mn2473.Index = 0;
 			this.mn2474.Text = "Desfaz Cálculo de Valores a Pagar";
 			this.mn2474.Index = 1;
 			this.mn1975.Text = "Lançamento de Ajustes";
 			this.mn1975.Index = 2;
+			this.mn1975.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2475,
+			this.mn2477});
 			this.mn2475.Text = "Ajuste de Pagamento na Competência";
 			this.mn2475.Index = 0;
 			this.mn2477.Text = "Ajustes Periódicos de Pagamento";
 			this.mn2477.Index = 1;
 			this.mn1976.Text = "Geração de Itens Financeiros";
 			this.mn1976.Index = 3;
+			this.mn1976.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2479,
+			this.mn2480});
 			this.mn2479.Text = "Geração de Composições";
 			this.mn2479.Index = 0;
 			this.mn2480.Text = "Geração de Ajustes Nominais";
 			this.mn2480.Index = 1;
 			this.mn1977.Text = "Documento Financeiro";
 			this.mn1977.Index = 4;
+			this.mn1977.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2482,
+			this.mn3180,
+			this.mn3181,
+			this.mn2483,
+			this.mn2484,
+			this.mn2485,
+			this.mn2486,
+			this.mn2488,
+			this.mn2489,
+			this.mn3148,
+			this.mn2492,
+			this.mn2494,
+			this.mn2496,
+			this.mn2497,
+			this.mn2499,
+			this.mn2501,
+			this.mn3018,
+			this.mn3019,
+			this.mn3020,
+			this.mn3021,
+			this.mn3022,
+			this.mn3023,
+			this.mn3024,
+			this.mn3264,
+			this.mn3366,
+			this.mn3493});
 			this.mn2482.Text = "Geração de Documento Financeiro";
 			this.mn2482.Index = 0;
 			this.mn3180.Text = "Geração Doc.Financeiro de Ajuste - PTU A550";
@@ -785,12 +1209,26 @@ namespace Wellelix
 			this.mn3493.Index = 25;
 			this.mn1978.Text = "Pagamento Unimeds - PRE";
 			this.mn1978.Index = 4;
+			this.mn1978.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1979,
+			this.mn1980,
+			this.mn1981,
+			this.mn2512,
+			this.mn1984,
+			this.mn3408,
+			this.mn3409});
 			this.mn1979.Text = "Importação";
 			this.mn1979.Index = 0;
+			this.mn1979.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2503});
 			this.mn2503.Text = "PTU A800 - Faturamento Pré Pagamento";
 			this.mn2503.Index = 0;
 			this.mn1980.Text = "Valorização dos Eventos para Pagamento";
 			this.mn1980.Index = 1;
+			this.mn1980.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2505,
+			this.mn2507,
+			this.mn2509});
 			this.mn2505.Text = "Valorização das Composições";
 			this.mn2505.Index = 0;
 			this.mn2507.Text = "Desfaz Cálculo de Valores a Pagar";
@@ -799,12 +1237,35 @@ namespace Wellelix
 			this.mn2509.Index = 2;
 			this.mn1981.Text = "Lançamento de Ajustes";
 			this.mn1981.Index = 2;
+			this.mn1981.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2511});
 			this.mn2511.Text = "Ajuste de Pagamento na Competência";
 			this.mn2511.Index = 0;
 			this.mn2512.Text = "Geração de Itens Finan. Mod. Pagamento";
 			this.mn2512.Index = 3;
 			this.mn1984.Text = "Documento Financeiro";
 			this.mn1984.Index = 4;
+			this.mn1984.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2513,
+			this.mn2514,
+			this.mn2515,
+			this.mn2516,
+			this.mn2518,
+			this.mn2519,
+			this.mn2522,
+			this.mn3147,
+			this.mn2523,
+			this.mn3200,
+			this.mn2524,
+			this.mn2526,
+			this.mn2527,
+			this.mn2978,
+			this.mn2979,
+			this.mn2980,
+			this.mn2981,
+			this.mn2982,
+			this.mn2983,
+			this.mn2984});
 			this.mn2513.Text = "Geração de Documento Financeiro";
 			this.mn2513.Index = 0;
 			this.mn2514.Text = "Geração do Número do Documento";
@@ -849,16 +1310,32 @@ namespace Wellelix
 			this.mn3408.Index = 5;
 			this.mn3409.Text = "Valorização para Pagamento A800 ";
 			this.mn3409.Index = 6;
+			this.mn3409.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3411,
+			this.mn3410});
 			this.mn3411.Text = "Valorização e Geração de Itens Financ. PTU A800";
 			this.mn3411.Index = 0;
 			this.mn3410.Text = "Desfaz Cálculo de Valores a Pagar PTU A800";
 			this.mn3410.Index = 1;
 			this.mn1985.Text = "Pagamento Reembolso";
 			this.mn1985.Index = 5;
+			this.mn1985.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2528,
+			this.mn1986,
+			this.mn3171,
+			this.mn3164});
 			this.mn2528.Text = "Negociação Reembolso";
 			this.mn2528.Index = 0;
 			this.mn1986.Text = "Digitação Reembolso";
 			this.mn1986.Index = 1;
+			this.mn1986.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2529,
+			this.mn2530,
+			this.mn2531,
+			this.mn2532,
+			this.mn2533,
+			this.mn2973,
+			this.mn2974});
 			this.mn2529.Text = "Pedido de Reembolso do Evento";
 			this.mn2529.Index = 0;
 			this.mn2530.Text = "Lote Doc. Serviço";
@@ -877,6 +1354,15 @@ namespace Wellelix
 			this.mn3171.Index = 2;
 			this.mn3164.Text = "Documento Financeiro";
 			this.mn3164.Index = 3;
+			this.mn3164.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3162,
+			this.mn3165,
+			this.mn3166,
+			this.mn3167,
+			this.mn3168,
+			this.mn3169,
+			this.mn3170,
+			this.mn3577});
 			this.mn3162.Text = "Geração de Documento Financeiro";
 			this.mn3162.Index = 0;
 			this.mn3165.Text = "Geração do Número do Documento";
@@ -895,12 +1381,25 @@ namespace Wellelix
 			this.mn3577.Index = 7;
 			this.mn1987.Text = "Pagamento Comissão";
 			this.mn1987.Index = 6;
+			this.mn1987.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3443,
+			this.mn3444,
+			this.mn3446,
+			this.mn3172,
+			this.mn3361});
 			this.mn3443.Text = "Lançamento de Ajustes";
 			this.mn3443.Index = 0;
+			this.mn3443.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2534});
 			this.mn2534.Text = "Ajuste de Pagamento Comissão na Competência";
 			this.mn2534.Index = 0;
 			this.mn3444.Text = "Valorizações";
 			this.mn3444.Index = 1;
+			this.mn3444.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2535,
+			this.mn2536,
+			this.mn2539,
+			this.mn3445});
 			this.mn2535.Text = "Cálculo Pagamento de Comissão";
 			this.mn2535.Index = 0;
 			this.mn2536.Text = "Estorno de Valorização de Pagamento ";
@@ -911,6 +1410,10 @@ namespace Wellelix
 			this.mn3445.Index = 3;
 			this.mn3446.Text = "Geração de Itens Financeiros";
 			this.mn3446.Index = 2;
+			this.mn3446.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2537,
+			this.mn2538,
+			this.mn3177});
 			this.mn2537.Text = "Geração Item Financeiro Pagto Comissão";
 			this.mn2537.Index = 0;
 			this.mn2538.Text = "Desbloqueio de Parcela";
@@ -919,6 +1422,13 @@ namespace Wellelix
 			this.mn3177.Index = 2;
 			this.mn3172.Text = "Documento Financeiro";
 			this.mn3172.Index = 3;
+			this.mn3172.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3173,
+			this.mn3174,
+			this.mn3175,
+			this.mn3176,
+			this.mn3178,
+			this.mn3179});
 			this.mn3173.Text = "Geração de Documento Financeiro";
 			this.mn3173.Index = 0;
 			this.mn3174.Text = "Geração do Número do Documento";
@@ -935,8 +1445,41 @@ namespace Wellelix
 			this.mn3361.Index = 4;
 			this.mn1902.Text = "Financeiro";
 			this.mn1902.Index = 5;
+			this.mn1902.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1989,
+			this.mn1991,
+			this.mn1993,
+			this.mn1994,
+			this.mn1995,
+			this.mn1996,
+			this.mn1999,
+			this.mn2000,
+			this.mn2001,
+			this.mn3568});
 			this.mn1989.Text = "Tabelas e Configurações";
 			this.mn1989.Index = 0;
+			this.mn1989.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2540,
+			this.mn2541,
+			this.mn2542,
+			this.mn2543,
+			this.mn2544,
+			this.mn2545,
+			this.mn2546,
+			this.mn2547,
+			this.mn2550,
+			this.mn2551,
+			this.mn2552,
+			this.mn2553,
+			this.mn3201,
+			this.mn3196,
+			this.mn2555,
+			this.mn1990,
+			this.mn3118,
+			this.mn3119,
+			this.mn3263,
+			this.mn3302,
+			this.mn3415});
 			this.mn2540.Text = "Configuração do Financeiro";
 			this.mn2540.Index = 0;
 			this.mn2541.Text = "Classe de Documento Financeiro";
@@ -969,6 +1512,11 @@ namespace Wellelix
 			this.mn2555.Index = 14;
 			this.mn1990.Text = "Apropriação Financeira";
 			this.mn1990.Index = 15;
+			this.mn1990.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2556,
+			this.mn2557,
+			this.mn2558,
+			this.mn3414});
 			this.mn2556.Text = "Grupo Apropriação Financeira";
 			this.mn2556.Index = 0;
 			this.mn2557.Text = "Desc. Classe Aprop. Financeira";
@@ -983,6 +1531,13 @@ namespace Wellelix
 			this.mn3119.Index = 17;
 			this.mn3263.Text = "Câmara de Compensação";
 			this.mn3263.Index = 18;
+			this.mn3263.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2548,
+			this.mn2549,
+			this.mn3216,
+			this.mn3224,
+			this.mn3225,
+			this.mn3226});
 			this.mn2548.Text = "Tipo Câmara Compensação";
 			this.mn2548.Index = 0;
 			this.mn2549.Text = "Câmara de Compensação";
@@ -1001,6 +1556,14 @@ namespace Wellelix
 			this.mn3415.Index = 20;
 			this.mn1991.Text = "Negociações Financeiras";
 			this.mn1991.Index = 1;
+			this.mn1991.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2562,
+			this.mn2564,
+			this.mn2565,
+			this.mn1992,
+			this.mn2566,
+			this.mn2559,
+			this.mn3394});
 			this.mn2562.Text = "Negociação Juros";
 			this.mn2562.Index = 0;
 			this.mn2564.Text = "Negociação Multa";
@@ -1009,6 +1572,12 @@ namespace Wellelix
 			this.mn2565.Index = 2;
 			this.mn1992.Text = "Negociação Impostos";
 			this.mn1992.Index = 3;
+			this.mn1992.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2560,
+			this.mn2561,
+			this.mn2563,
+			this.mn3468,
+			this.mn3571});
 			this.mn2560.Text = "Tipo de Imposto";
 			this.mn2560.Index = 0;
 			this.mn2561.Text = "Negociação Impostos";
@@ -1025,10 +1594,22 @@ namespace Wellelix
 			this.mn2559.Index = 5;
 			this.mn3394.Text = "Cadastro";
 			this.mn3394.Index = 6;
+			this.mn3394.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3393});
 			this.mn3393.Text = "Exclusão Débito Automático";
 			this.mn3393.Index = 0;
 			this.mn1993.Text = "Documento Financeiro";
 			this.mn1993.Index = 2;
+			this.mn1993.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2567,
+			this.mn2568,
+			this.mn2569,
+			this.mn2570,
+			this.mn2571,
+			this.mn2572,
+			this.mn3227,
+			this.mn3231,
+			this.mn333});
 			this.mn2567.Text = "Documento Financeiro";
 			this.mn2567.Index = 0;
 			this.mn2568.Text = "Gerador de Item Financeiro";
@@ -1049,6 +1630,10 @@ namespace Wellelix
 			this.mn333.Index = 8;
 			this.mn1994.Text = "Documento Bancário";
 			this.mn1994.Index = 3;
+			this.mn1994.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2573,
+			this.mn2574,
+			this.mn2575});
 			this.mn2573.Text = "Documento Bancário";
 			this.mn2573.Index = 0;
 			this.mn2574.Text = "Lote Documento";
@@ -1057,6 +1642,20 @@ namespace Wellelix
 			this.mn2575.Index = 2;
 			this.mn1995.Text = "Faturas e Boletos";
 			this.mn1995.Index = 4;
+			this.mn1995.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2576,
+			this.mn2577,
+			this.mn2578,
+			this.mn2579,
+			this.mn2580,
+			this.mn2581,
+			this.mn2582,
+			this.mn2583,
+			this.mn2584,
+			this.mn2585,
+			this.mn2587,
+			this.mn2588,
+			this.mn3352});
 			this.mn2576.Text = "Emissão de Faturas";
 			this.mn2576.Index = 0;
 			this.mn2577.Text = "Emissão de Carnês";
@@ -1085,8 +1684,18 @@ namespace Wellelix
 			this.mn3352.Index = 12;
 			this.mn1996.Text = "Quitações";
 			this.mn1996.Index = 5;
+			this.mn1996.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn1997,
+			this.mn1998,
+			this.mn3331});
 			this.mn1997.Text = "Manual";
 			this.mn1997.Index = 0;
+			this.mn1997.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2589,
+			this.mn2590,
+			this.mn2591,
+			this.mn2594,
+			this.mn3260});
 			this.mn2589.Text = "Quitação Doc. Financeiro";
 			this.mn2589.Index = 0;
 			this.mn2590.Text = "Quitação Manual Documento Financeiro";
@@ -1099,6 +1708,13 @@ namespace Wellelix
 			this.mn3260.Index = 4;
 			this.mn1998.Text = "Automática";
 			this.mn1998.Index = 1;
+			this.mn1998.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2592,
+			this.mn2593,
+			this.mn2595,
+			this.mn2344,
+			this.mn2345,
+			this.mn2346});
 			this.mn2592.Text = "Quitação Automática Documento Financeiro";
 			this.mn2592.Index = 0;
 			this.mn2593.Text = "Quitação Automática de Negociações";
@@ -1113,12 +1729,21 @@ namespace Wellelix
 			this.mn2346.Index = 5;
 			this.mn3331.Text = "Declaração Quitação Débito";
 			this.mn3331.Index = 2;
+			this.mn3331.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3330,
+			this.mn3332});
 			this.mn3330.Text = "Declaração Quitação Débito";
 			this.mn3330.Index = 0;
 			this.mn3332.Text = "Gerar Declaração de Quitação de Débito";
 			this.mn3332.Index = 1;
 			this.mn1999.Text = "Carta de Cobrança";
 			this.mn1999.Index = 6;
+			this.mn1999.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2596,
+			this.mn2597,
+			this.mn2598,
+			this.mn2599,
+			this.mn2600});
 			this.mn2596.Text = "Modelo de Carta de Cobrança";
 			this.mn2596.Index = 0;
 			this.mn2597.Text = "Carta Cobrança";
@@ -1131,14 +1756,32 @@ namespace Wellelix
 			this.mn2600.Index = 4;
 			this.mn2000.Text = "Controle Inadimplência";
 			this.mn2000.Index = 7;
+			this.mn2000.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2601,
+			this.mn2602});
 			this.mn2601.Text = "Rescisão Automática por Inadimplência";
 			this.mn2601.Index = 0;
 			this.mn2602.Text = "Emissão Carta Desligamento";
 			this.mn2602.Index = 1;
 			this.mn2001.Text = "Conta Corrente";
 			this.mn2001.Index = 8;
+			this.mn2001.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2002,
+			this.mn2003,
+			this.mn2004});
 			this.mn2002.Text = "Bancos";
 			this.mn2002.Index = 0;
+			this.mn2002.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2603,
+			this.mn2604,
+			this.mn2605,
+			this.mn2606,
+			this.mn2607,
+			this.mn2608,
+			this.mn2609,
+			this.mn2610,
+			this.mn2611,
+			this.mn2612});
 			this.mn2603.Text = "Banco";
 			this.mn2603.Index = 0;
 			this.mn2604.Text = "Agência Bancária";
@@ -1161,6 +1804,14 @@ namespace Wellelix
 			this.mn2612.Index = 9;
 			this.mn2003.Text = "Movimentação Conta Corrente";
 			this.mn2003.Index = 1;
+			this.mn2003.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2613,
+			this.mn2614,
+			this.mn2615,
+			this.mn2616,
+			this.mn2617,
+			this.mn2618,
+			this.mn2619});
 			this.mn2613.Text = "Atualização de Saldo Interno de Conta Corrente";
 			this.mn2613.Index = 0;
 			this.mn2614.Text = "Atualização de Saldo Externo de Conta Corrente";
@@ -1177,24 +1828,51 @@ namespace Wellelix
 			this.mn2619.Index = 6;
 			this.mn2004.Text = "Consulta Movimentações";
 			this.mn2004.Index = 2;
+			this.mn2004.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2620,
+			this.mn2621});
 			this.mn2620.Text = "Movimentações de Saldo de Conta Corrente";
 			this.mn2620.Index = 0;
 			this.mn2621.Text = "Movimentações de Conta Corrente";
 			this.mn2621.Index = 1;
 			this.mn3568.Text = "SMS";
 			this.mn3568.Index = 9;
+			this.mn3568.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3567,
+			this.mn3569});
 			this.mn3567.Text = "Pesquisa";
 			this.mn3567.Index = 0;
 			this.mn3569.Text = "Parametrização";
 			this.mn3569.Index = 1;
 			this.mn1903.Text = "Diversos";
 			this.mn1903.Index = 6;
+			this.mn1903.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2005,
+			this.mn3540,
+			this.mn2006,
+			this.mn2013,
+			this.mn2016,
+			this.mn2019,
+			this.mn2025,
+			this.mn2030,
+			this.mn3421,
+			this.mn3276,
+			this.mn3497});
 			this.mn2005.Text = "Configuração Geral";
 			this.mn2005.Index = 0;
+			this.mn2005.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2622});
 			this.mn2622.Text = "Configuração da Operadora";
 			this.mn2622.Index = 0;
 			this.mn3540.Text = "Configurações Serviços Externos";
 			this.mn3540.Index = 1;
+			this.mn3540.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3539,
+			this.mn3541,
+			this.mn3542,
+			this.mn3544,
+			this.mn3545,
+			this.mn3557});
 			this.mn3539.Text = "Configuração Operadora Arquivos Vinculados";
 			this.mn3539.Index = 0;
 			this.mn3541.Text = "Extensões Permitidas para Upload de arquivos";
@@ -1209,6 +1887,16 @@ namespace Wellelix
 			this.mn3557.Index = 5;
 			this.mn2006.Text = "ANS";
 			this.mn2006.Index = 2;
+			this.mn2006.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2623,
+			this.mn2624,
+			this.mn2625,
+			this.mn2007,
+			this.mn2009,
+			this.mn2010,
+			this.mn3348,
+			this.mn3418,
+			this.mn3503});
 			this.mn2623.Text = "Tipo Movimentação Operadora";
 			this.mn2623.Index = 0;
 			this.mn2624.Text = "Motivo Exclusão Movimentação da Operadora";
@@ -1217,6 +1905,12 @@ namespace Wellelix
 			this.mn2625.Index = 2;
 			this.mn2007.Text = "SIB";
 			this.mn2007.Index = 3;
+			this.mn2007.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2626,
+			this.mn2627,
+			this.mn2628,
+			this.mn2629,
+			this.mn2008});
 			this.mn2626.Text = "Cobertura SIB";
 			this.mn2626.Index = 0;
 			this.mn2627.Text = "Cobertura SIB Exclusão Módulo Operadora";
@@ -1227,6 +1921,15 @@ namespace Wellelix
 			this.mn2629.Index = 3;
 			this.mn2008.Text = "Geração SIB";
 			this.mn2008.Index = 4;
+			this.mn2008.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2630,
+			this.mn2631,
+			this.mn2632,
+			this.mn2633,
+			this.mn2634,
+			this.mn3132,
+			this.mn3212,
+			this.mn3430});
 			this.mn2630.Text = "Geração Massa Cadastral SIB";
 			this.mn2630.Index = 0;
 			this.mn2631.Text = "Geração Arquivo SIB";
@@ -1245,14 +1948,29 @@ namespace Wellelix
 			this.mn3430.Index = 7;
 			this.mn2009.Text = "TSS";
 			this.mn2009.Index = 4;
+			this.mn2009.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2635,
+			this.mn2636});
 			this.mn2635.Text = "Movimento TSS";
 			this.mn2635.Index = 0;
 			this.mn2636.Text = "Geração Taxa Saúde Suplementar - TSS";
 			this.mn2636.Index = 1;
 			this.mn2010.Text = "SIP";
 			this.mn2010.Index = 5;
+			this.mn2010.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2011,
+			this.mn2012,
+			this.mn3509});
 			this.mn2011.Text = "Parametrização SIP";
 			this.mn2011.Index = 0;
+			this.mn2011.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2637,
+			this.mn2638,
+			this.mn2639,
+			this.mn2640,
+			this.mn2641,
+			this.mn3270,
+			this.mn3271});
 			this.mn2637.Text = "Grupo de Despesa Assistencial";
 			this.mn2637.Index = 0;
 			this.mn2638.Text = "Classe Despesa Assistencial";
@@ -1269,6 +1987,14 @@ namespace Wellelix
 			this.mn3271.Index = 6;
 			this.mn2012.Text = "Geração SIP";
 			this.mn2012.Index = 1;
+			this.mn2012.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2642,
+			this.mn2643,
+			this.mn2644,
+			this.mn3205,
+			this.mn3206,
+			this.mn3287,
+			this.mn3288});
 			this.mn2642.Text = "Geração Despesas Assistenciais - SIP";
 			this.mn2642.Index = 0;
 			this.mn2643.Text = "Qtde de Beneficiários da Despesa Assistencial";
@@ -1285,6 +2011,10 @@ namespace Wellelix
 			this.mn3288.Index = 6;
 			this.mn3509.Text = "Validação SIP";
 			this.mn3509.Index = 2;
+			this.mn3509.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3511,
+			this.mn3510,
+			this.mn3512});
 			this.mn3511.Text = "Importar Arquivo XML";
 			this.mn3511.Index = 0;
 			this.mn3510.Text = "Pesquisar XML";
@@ -1293,6 +2023,11 @@ namespace Wellelix
 			this.mn3512.Index = 2;
 			this.mn3348.Text = "Radar TISS";
 			this.mn3348.Index = 6;
+			this.mn3348.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3347,
+			this.mn3349,
+			this.mn3350,
+			this.mn3351});
 			this.mn3347.Text = "Radar TISS";
 			this.mn3347.Index = 0;
 			this.mn3349.Text = "Gerar Xml Radar TISS";
@@ -1303,10 +2038,18 @@ namespace Wellelix
 			this.mn3351.Index = 3;
 			this.mn3418.Text = "RPC";
 			this.mn3418.Index = 7;
+			this.mn3418.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3419});
 			this.mn3419.Text = "Geração Arquivo RPC";
 			this.mn3419.Index = 0;
 			this.mn3503.Text = "Prestador Rede";
 			this.mn3503.Index = 8;
+			this.mn3503.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3504,
+			this.mn3501,
+			this.mn3502,
+			this.mn3506,
+			this.mn3432});
 			this.mn3504.Text = "Gerar Movimentações ";
 			this.mn3504.Index = 0;
 			this.mn3501.Text = "Resumo das Movimentações";
@@ -1319,8 +2062,37 @@ namespace Wellelix
 			this.mn3432.Index = 4;
 			this.mn2013.Text = "PTU";
 			this.mn2013.Index = 3;
+			this.mn2013.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2014,
+			this.mn2015,
+			this.mn3272,
+			this.mn3322,
+			this.mn3334,
+			this.mn3455,
+			this.mn3549,
+			this.mn3551,
+			this.mn3559,
+			this.mn3560});
 			this.mn2014.Text = "Exportar";
 			this.mn2014.Index = 0;
+			this.mn2014.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2645,
+			this.mn3318,
+			this.mn2646,
+			this.mn2647,
+			this.mn3307,
+			this.mn2648,
+			this.mn2649,
+			this.mn3558,
+			this.mn3182,
+			this.mn3329,
+			this.mn2735,
+			this.mn2650,
+			this.mn2651,
+			this.mn2652,
+			this.mn2653,
+			this.mn3396,
+			this.mn3402});
 			this.mn2645.Text = "PTU A100 - Movimentação de Beneficiários";
 			this.mn2645.Index = 0;
 			this.mn3318.Text = "PTU A200 - Retorno de Mov.Cadastral Beneficiários";
@@ -1357,6 +2129,20 @@ namespace Wellelix
 			this.mn3402.Index = 16;
 			this.mn2015.Text = "Importar";
 			this.mn2015.Index = 1;
+			this.mn2015.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2654,
+			this.mn3320,
+			this.mn3158,
+			this.mn3431,
+			this.mn2655,
+			this.mn3183,
+			this.mn3240,
+			this.mn2657,
+			this.mn2658,
+			this.mn3426,
+			this.mn3325,
+			this.mn3538,
+			this.mn3552});
 			this.mn2654.Text = "PTU A100 - Movimentação de Beneficiários";
 			this.mn2654.Index = 0;
 			this.mn3320.Text = "PTU A200 - Retorno de Mov.Cadastral Beneficiários";
@@ -1385,6 +2171,16 @@ namespace Wellelix
 			this.mn3552.Index = 12;
 			this.mn3272.Text = "PTU (Online)";
 			this.mn3272.Index = 2;
+			this.mn3272.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn3261,
+			this.mn3241,
+			this.mn3245,
+			this.mn3273,
+			this.mn3274,
+			this.mn3306,
+			this.mn3492,
+			this.mn3498,
+			this.mn3305});
 			this.mn3261.Text = "Consultar Dados de Beneficiários (00412/00413)";
 			this.mn3261.Index = 0;
 			this.mn3241.Text = "Consultar Dados de Prestadores (00418/00419)";
@@ -1419,8 +2215,21 @@ namespace Wellelix
 			this.mn3560.Index = 9;
 			this.mn2016.Text = "Contábeis";
 			this.mn2016.Index = 4;
+			this.mn2016.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2017,
+			this.mn2018,
+			this.mn2727});
 			this.mn2017.Text = "Cadastros Contábeis";
 			this.mn2017.Index = 0;
+			this.mn2017.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2659,
+			this.mn2660,
+			this.mn2661,
+			this.mn2662,
+			this.mn2663,
+			this.mn2664,
+			this.mn2665,
+			this.mn2666});
 			this.mn2659.Text = "Geração Fechamento Contábil";
 			this.mn2659.Index = 0;
 			this.mn2660.Text = "Geração Estorno Fechamento Contábil";
@@ -1439,6 +2248,14 @@ namespace Wellelix
 			this.mn2666.Index = 7;
 			this.mn2018.Text = "Negociações";
 			this.mn2018.Index = 1;
+			this.mn2018.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2667,
+			this.mn2668,
+			this.mn2669,
+			this.mn2670,
+			this.mn2671,
+			this.mn2672,
+			this.mn2673});
 			this.mn2667.Text = "Tipo de Apropriação Contábil de Contraprestação";
 			this.mn2667.Index = 0;
 			this.mn2668.Text = "Tipo de Apropriação Contábil da Utilização";
@@ -1457,6 +2274,18 @@ namespace Wellelix
 			this.mn2727.Index = 2;
 			this.mn2019.Text = "Integração ERP";
 			this.mn2019.Index = 5;
+			this.mn2019.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mn2020,
+			this.mn2021,
+			this.mn2022,
+			this.mn2023,
+			this.mn2024,
+			this.mn2721,
+			this.mn2722,
+			this.mn2723,
+			this.mn2724,
+			this.mn2725,
+			this.mn3341});
 			this.mn2020.Text = "Mapeamentos";
 		}
 	}

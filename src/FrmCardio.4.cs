@@ -21,6 +21,28 @@ namespace Wellelix
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FrmCardio));
 			mn2020.Index = 0;
+			mn2020.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2674,
+			mn2675,
+			mn2676,
+			mn2677,
+			mn2678,
+			mn2679,
+			mn2680,
+			mn2681,
+			mn2682,
+			mn2683,
+			mn2684,
+			mn2685,
+			mn2686,
+			mn2687,
+			mn2688,
+			mn2689,
+			mn2690,
+			mn2691,
+			mn2692,
+			mn2693,
+			mn2694});
 			mn2674.Text = "Mapeamento de Código de Empresa";
 			mn2674.Index = 0;
 			mn2675.Text = "Mapeamento do Código do Cliente";
@@ -65,6 +87,11 @@ namespace Wellelix
 			mn2694.Index = 20;
 			mn2021.Text = "Importação / Exportação TI's";
 			mn2021.Index = 1;
+			mn2021.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2695,
+			mn2696,
+			mn2697,
+			mn2698});
 			mn2695.Text = "Exporta Lanc. Cont. Serv. Prestados em Pré p/ TI´s";
 			mn2695.Index = 0;
 			mn2696.Text = "Exporta Docs. Financeiros p/ TI";
@@ -75,12 +102,22 @@ namespace Wellelix
 			mn2698.Index = 3;
 			mn2022.Text = "Registros Auxiliares";
 			mn2022.Index = 2;
+			mn2022.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2699,
+			mn2700});
 			mn2699.Text = "Tipo de Registro Auxiliar";
 			mn2699.Index = 0;
 			mn2700.Text = "Fechamento da Competência";
 			mn2700.Index = 1;
 			mn2023.Text = "Pagar";
 			mn2023.Index = 3;
+			mn2023.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2701,
+			mn2702,
+			mn2703,
+			mn2704,
+			mn2705,
+			mn2706});
 			mn2701.Text = "Fornecedor por Empresa";
 			mn2701.Index = 0;
 			mn2702.Text = "Documento da Despesa";
@@ -95,6 +132,13 @@ namespace Wellelix
 			mn2706.Index = 5;
 			mn2024.Text = "Receber";
 			mn2024.Index = 4;
+			mn2024.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2707,
+			mn2708,
+			mn2709,
+			mn2710,
+			mn2711,
+			mn2712});
 			mn2707.Text = "Cliente por Empresa";
 			mn2707.Index = 0;
 			mn2708.Text = "Documento da Receita ";
@@ -121,8 +165,32 @@ namespace Wellelix
 			mn3341.Index = 10;
 			mn2025.Text = "Exportações";
 			mn2025.Index = 6;
+			mn2025.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2026,
+			mn2027,
+			mn2028,
+			mn2029,
+			mn3100,
+			mn3101,
+			mn3102,
+			mn3399,
+			mn3335,
+			mn3301,
+			mn3213,
+			mn2728,
+			mn2729,
+			mn2730,
+			mn2731,
+			mn2732,
+			mn2733,
+			mn2734,
+			mn3520});
 			mn2026.Text = "Strategy";
 			mn2026.Index = 0;
+			mn2026.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2713,
+			mn2977,
+			mn3405});
 			mn2713.Text = "Gera Arquivos Atuário STRATEGY";
 			mn2713.Index = 0;
 			mn2977.Text = "Strategy";
@@ -131,34 +199,51 @@ namespace Wellelix
 			mn3405.Index = 2;
 			mn2027.Text = "Acser";
 			mn2027.Index = 1;
+			mn2027.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2714});
 			mn2714.Text = "Exportação de Dados para ACSER";
 			mn2714.Index = 0;
 			mn2028.Text = "Proper";
 			mn2028.Index = 2;
+			mn2028.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2715});
 			mn2715.Text = "Exportação de Dados Proper";
 			mn2715.Index = 0;
 			mn2029.Text = "Linfo";
 			mn2029.Index = 3;
+			mn2029.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2716});
 			mn2716.Text = "Exportação de Dados Linfo";
 			mn2716.Index = 0;
 			mn3100.Text = "Pirâmide";
 			mn3100.Index = 4;
+			mn3100.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2717});
 			mn2717.Text = "Exportação Pirâmide";
 			mn2717.Index = 0;
 			mn3101.Text = "Máximo";
 			mn3101.Index = 5;
+			mn3101.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2718});
 			mn2718.Text = "Exportação Máximo";
 			mn2718.Index = 0;
 			mn3102.Text = "Idxnet";
 			mn3102.Index = 6;
+			mn3102.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2719});
 			mn2719.Text = "Exportação Idxnet";
 			mn2719.Index = 0;
 			mn3399.Text = "UNICA";
 			mn3399.Index = 7;
+			mn3399.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3398});
 			mn3398.Text = "Gera Arquivos Atuário UNICA";
 			mn3398.Index = 0;
 			mn3335.Text = "NFS-e";
 			mn3335.Index = 8;
+			mn3335.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3342,
+			mn3354});
 			mn3342.Text = "Exportar Lote RPS";
 			mn3342.Index = 0;
 			mn3354.Text = "Emissão de Nota Fiscal Eletrônica - NFS-e";
@@ -167,6 +252,8 @@ namespace Wellelix
 			mn3301.Index = 9;
 			mn3213.Text = "Microsiga";
 			mn3213.Index = 10;
+			mn3213.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3209});
 			mn3209.Text = "Exportação Microsiga";
 			mn3209.Index = 0;
 			mn2728.Text = "Exportação de Inclusões de Docs. Financeiros";
@@ -187,8 +274,19 @@ namespace Wellelix
 			mn3520.Index = 18;
 			mn2030.Text = "Importações";
 			mn2030.Index = 7;
+			mn2030.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3336,
+			mn2720,
+			mn3150,
+			mn3219,
+			mn3356,
+			mn3519,
+			mn3572,
+			mn3573});
 			mn3336.Text = "NFS-e";
 			mn3336.Index = 0;
+			mn3336.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3346});
 			mn3346.Text = "Importação Lote RPS";
 			mn3346.Index = 0;
 			mn2720.Text = "Importação Idxnet";
@@ -207,14 +305,24 @@ namespace Wellelix
 			mn3573.Index = 7;
 			mn3421.Text = "Cadastro";
 			mn3421.Index = 8;
+			mn3421.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3420});
 			mn3420.Text = "Transferência de Beneficiário p/ Contrato Remido";
 			mn3420.Index = 0;
 			mn3276.Text = "Atualizar Versão";
 			mn3276.Index = 9;
 			mn3497.Text = "TISS";
 			mn3497.Index = 10;
+			mn3497.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3482,
+			mn3514,
+			mn3576});
 			mn3482.Text = "Importar";
 			mn3482.Index = 0;
+			mn3482.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3478,
+			mn3481,
+			mn3496});
 			mn3478.Text = "Protocolo WSD";
 			mn3478.Index = 0;
 			mn3481.Text = "Lote Anexos";
@@ -225,14 +333,48 @@ namespace Wellelix
 			mn3514.Index = 1;
 			mn3576.Text = "Exportar";
 			mn3576.Index = 2;
+			mn3576.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3575});
 			mn3575.Text = "Exportação TISS";
 			mn3575.Index = 0;
 			mn1904.Text = "Relatórios";
 			mn1904.Index = 7;
+			mn1904.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2031,
+			mn2042,
+			mn2048,
+			mn2052,
+			mn2060,
+			mn2070,
+			mn3161,
+			mn3375,
+			mn3448});
 			mn2031.Text = "Cadastros";
 			mn2031.Index = 0;
+			mn2031.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2033,
+			mn2034,
+			mn2035,
+			mn2036,
+			mn2037,
+			mn2038,
+			mn2039,
+			mn2040,
+			mn2041});
 			mn2033.Text = "Tabelas Gerais";
 			mn2033.Index = 0;
+			mn2033.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2736,
+			mn2737,
+			mn2738,
+			mn2739,
+			mn2740,
+			mn2741,
+			mn2742,
+			mn2743,
+			mn3038,
+			mn3046,
+			mn3129});
 			mn2736.Text = "Classe de Contratação";
 			mn2736.Index = 0;
 			mn2737.Text = "Classe de Faturamento";
@@ -257,12 +399,22 @@ namespace Wellelix
 			mn3129.Index = 10;
 			mn2034.Text = "Coberturas";
 			mn2034.Index = 1;
+			mn2034.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2744,
+			mn2745});
 			mn2744.Text = "Grupo de Cobertura";
 			mn2744.Index = 0;
 			mn2745.Text = "Negociação Cobertura";
 			mn2745.Index = 1;
 			mn2035.Text = "Produtos";
 			mn2035.Index = 2;
+			mn2035.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2746,
+			mn2747,
+			mn2748,
+			mn2749,
+			mn2750,
+			mn3044});
 			mn2746.Text = "Linha de Módulo";
 			mn2746.Index = 0;
 			mn2747.Text = "Abrangência Geográfica";
@@ -277,6 +429,18 @@ namespace Wellelix
 			mn3044.Index = 5;
 			mn2036.Text = "Pessoas";
 			mn2036.Index = 3;
+			mn2036.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2751,
+			mn2752,
+			mn2753,
+			mn2754,
+			mn2755,
+			mn2756,
+			mn2757,
+			mn2758,
+			mn2759,
+			mn3037,
+			mn2760});
 			mn2751.Text = "Classe de Pessoa";
 			mn2751.Index = 0;
 			mn2752.Text = "Faixa de Patrimônio";
@@ -301,6 +465,12 @@ namespace Wellelix
 			mn2760.Index = 10;
 			mn2037.Text = "Contratos";
 			mn2037.Index = 4;
+			mn2037.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2761,
+			mn2762,
+			mn2763,
+			mn2764,
+			mn2765});
 			mn2761.Text = "Negociação de Aquisição de Módulo";
 			mn2761.Index = 0;
 			mn2762.Text = "Modelo de Cartão de Identificação";
@@ -313,6 +483,35 @@ namespace Wellelix
 			mn2765.Index = 4;
 			mn2038.Text = "Beneficiários";
 			mn2038.Index = 5;
+			mn2038.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2766,
+			mn2767,
+			mn3106,
+			mn2769,
+			mn2770,
+			mn3049,
+			mn3050,
+			mn3051,
+			mn3052,
+			mn3053,
+			mn3054,
+			mn3055,
+			mn3056,
+			mn3057,
+			mn3058,
+			mn3059,
+			mn3061,
+			mn3063,
+			mn3065,
+			mn3066,
+			mn3078,
+			mn3084,
+			mn3085,
+			mn3072,
+			mn3064,
+			mn3125,
+			mn3313,
+			mn3404});
 			mn2766.Text = "Extrato Beneficiário por Contrato";
 			mn2766.Index = 0;
 			mn2767.Text = "Qtde. de Beneficiário - Lotação";
@@ -371,6 +570,23 @@ namespace Wellelix
 			mn3404.Index = 27;
 			mn2039.Text = "Fornecedores";
 			mn2039.Index = 6;
+			mn2039.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2771,
+			mn2772,
+			mn2773,
+			mn2774,
+			mn2775,
+			mn2776,
+			mn2777,
+			mn2778,
+			mn2779,
+			mn2780,
+			mn2781,
+			mn2782,
+			mn2783,
+			mn3068,
+			mn3126,
+			mn3423});
 			mn2771.Text = "Prestador por Especialidade";
 			mn2771.Index = 0;
 			mn2772.Text = "Prestador Sem Produção no Período";
@@ -405,6 +621,10 @@ namespace Wellelix
 			mn3423.Index = 15;
 			mn2040.Text = "Vendas";
 			mn2040.Index = 7;
+			mn2040.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2784,
+			mn2785,
+			mn3127});
 			mn2784.Text = "Relação de Contratos por Revenda/Vendedor";
 			mn2784.Index = 0;
 			mn2785.Text = "Vendedores por Revenda";
@@ -413,6 +633,20 @@ namespace Wellelix
 			mn3127.Index = 2;
 			mn2041.Text = "Autorizador";
 			mn2041.Index = 8;
+			mn2041.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2786,
+			mn2787,
+			mn2788,
+			mn2789,
+			mn2790,
+			mn2791,
+			mn2792,
+			mn3069,
+			mn3070,
+			mn3071,
+			mn3074,
+			mn3215,
+			mn3384});
 			mn2786.Text = "Motivo de Negação de Serviço";
 			mn2786.Index = 0;
 			mn2787.Text = "Negociação de Contratação de Serviço";
@@ -441,8 +675,24 @@ namespace Wellelix
 			mn3384.Index = 12;
 			mn2042.Text = "Produção Médica";
 			mn2042.Index = 1;
+			mn2042.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2044,
+			mn2075,
+			mn2045,
+			mn2046,
+			mn2047});
 			mn2044.Text = "Cadastro Serviços";
 			mn2044.Index = 0;
+			mn2044.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2793,
+			mn2794,
+			mn2795,
+			mn2796,
+			mn2797,
+			mn2798,
+			mn2799,
+			mn3039,
+			mn3204});
 			mn2793.Text = "Classe Serviço";
 			mn2793.Index = 0;
 			mn2794.Text = "Classe Contábil Serviço";
@@ -463,6 +713,12 @@ namespace Wellelix
 			mn3204.Index = 8;
 			mn2075.Text = "Tabelas de Serviços";
 			mn2075.Index = 1;
+			mn2075.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2800,
+			mn2801,
+			mn2802,
+			mn2803,
+			mn3130});
 			mn2800.Text = "Indices Financeiro";
 			mn2800.Index = 0;
 			mn2801.Text = "Tabela Serviço";
@@ -475,10 +731,39 @@ namespace Wellelix
 			mn3130.Index = 4;
 			mn2045.Text = "Parâmetro de Cálculo";
 			mn2045.Index = 2;
+			mn2045.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2804});
 			mn2804.Text = "Parametrizações Adicionais de Cálculo de Serviços ";
 			mn2804.Index = 0;
 			mn2046.Text = "Movimentação Eventos";
 			mn2046.Index = 3;
+			mn2046.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3030,
+			mn2806,
+			mn2807,
+			mn2808,
+			mn2809,
+			mn2810,
+			mn2811,
+			mn2812,
+			mn2813,
+			mn2814,
+			mn2815,
+			mn3128,
+			mn2816,
+			mn2817,
+			mn2818,
+			mn2819,
+			mn2820,
+			mn2821,
+			mn2822,
+			mn2823,
+			mn2824,
+			mn2825,
+			mn3242,
+			mn3365,
+			mn3489,
+			mn3518});
 			mn3030.Text = "Eventos";
 			mn3030.Index = 0;
 			mn2806.Text = "Evento por Local de Atendimento";
@@ -533,6 +818,11 @@ namespace Wellelix
 			mn3518.Index = 25;
 			mn2047.Text = "Protocolo";
 			mn2047.Index = 4;
+			mn2047.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2826,
+			mn2827,
+			mn3076,
+			mn3077});
 			mn2826.Text = "Demonstrativo de Divergência Evento / Fatura";
 			mn2826.Index = 0;
 			mn2827.Text = "Demonstrativo de Fatura por Beneficiário / Evento";
@@ -543,8 +833,20 @@ namespace Wellelix
 			mn3077.Index = 3;
 			mn2048.Text = "Cobranças";
 			mn2048.Index = 2;
+			mn2048.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2049,
+			mn2050,
+			mn2051,
+			mn3032,
+			mn3454});
 			mn2049.Text = "Negociação Tabela Cobrança";
 			mn2049.Index = 0;
+			mn2049.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2828,
+			mn2829,
+			mn2830,
+			mn2831,
+			mn2832});
 			mn2828.Text = "Classe Negociação Tabela Serviços";
 			mn2828.Index = 0;
 			mn2829.Text = "Negociação de Serviço";
@@ -557,6 +859,31 @@ namespace Wellelix
 			mn2832.Index = 4;
 			mn2050.Text = "Cobrança Pré-Pagamento";
 			mn2050.Index = 1;
+			mn2050.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2833,
+			mn2834,
+			mn2835,
+			mn2836,
+			mn2837,
+			mn3429,
+			mn2838,
+			mn2839,
+			mn2840,
+			mn2841,
+			mn2847,
+			mn2842,
+			mn2843,
+			mn2844,
+			mn2845,
+			mn2846,
+			mn3045,
+			mn3047,
+			mn3086,
+			mn3087,
+			mn3258,
+			mn3289,
+			mn3327,
+			mn3416});
 			mn2833.Text = "Rateios Ato Modelo";
 			mn2833.Index = 0;
 			mn2834.Text = "Demonstrativo de Repasse Faturamento";
@@ -607,6 +934,22 @@ namespace Wellelix
 			mn3416.Index = 23;
 			mn2051.Text = "Cobrança Pós-Pagamento";
 			mn2051.Index = 2;
+			mn2051.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2848,
+			mn2849,
+			mn2850,
+			mn2851,
+			mn2852,
+			mn2853,
+			mn2854,
+			mn2855,
+			mn2856,
+			mn2857,
+			mn3036,
+			mn3048,
+			mn3079,
+			mn3080,
+			mn3466});
 			mn2848.Text = "Negociação Pós";
 			mn2848.Index = 0;
 			mn2849.Text = "Tipo de Apropriação de Pós-Pagamento";
@@ -643,8 +986,21 @@ namespace Wellelix
 			mn3454.Index = 4;
 			mn2052.Text = "Pagamentos";
 			mn2052.Index = 3;
+			mn2052.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2053,
+			mn2055,
+			mn2056,
+			mn2057,
+			mn2058,
+			mn2059,
+			mn3033});
 			mn2053.Text = "Negociação de Pagamento";
 			mn2053.Index = 0;
+			mn2053.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2858,
+			mn2859,
+			mn2860,
+			mn2861});
 			mn2858.Text = "Negociação de Tabelas de Pagamento";
 			mn2858.Index = 0;
 			mn2859.Text = "Negociação de Serviço";
@@ -655,6 +1011,19 @@ namespace Wellelix
 			mn2861.Index = 3;
 			mn2055.Text = "Pagamento Prestadores Locais";
 			mn2055.Index = 1;
+			mn2055.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3107,
+			mn2862,
+			mn2863,
+			mn2864,
+			mn2865,
+			mn2866,
+			mn2869,
+			mn3094,
+			mn2867,
+			mn2868,
+			mn3075,
+			mn3516});
 			mn3107.Text = "Espelho de Pagamento Prestador";
 			mn3107.Index = 0;
 			mn2862.Text = "Composições de Valores de Pagamento";
@@ -681,6 +1050,18 @@ namespace Wellelix
 			mn3516.Index = 11;
 			mn2056.Text = "Pagamento Daldaren - POS";
 			mn2056.Index = 2;
+			mn2056.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2870,
+			mn2871,
+			mn2872,
+			mn2873,
+			mn2874,
+			mn2875,
+			mn3098,
+			mn3035,
+			mn3082,
+			mn3083,
+			mn3088});
 			mn2870.Text = "Espelho de Pagamento Prestador";
 			mn2870.Index = 0;
 			mn2871.Text = "Composições de Valores de Pagamento";
@@ -705,6 +1086,15 @@ namespace Wellelix
 			mn3088.Index = 10;
 			mn2057.Text = "Pagamento Daldaren - PRE";
 			mn2057.Index = 3;
+			mn2057.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2876,
+			mn2877,
+			mn2878,
+			mn2879,
+			mn2880,
+			mn2881,
+			mn3099,
+			mn3407});
 			mn2876.Text = "Serviços Prestados por Contrato";
 			mn2876.Index = 0;
 			mn2877.Text = "Composições de Valores de Pagamento";
@@ -723,6 +1113,11 @@ namespace Wellelix
 			mn3407.Index = 7;
 			mn2058.Text = "Pagamento Reembolso";
 			mn2058.Index = 4;
+			mn2058.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2882,
+			mn2883,
+			mn2884,
+			mn2885});
 			mn2882.Text = "Conferência Digitação de Eventos";
 			mn2882.Index = 0;
 			mn2883.Text = "Eventos por Competência";
@@ -733,14 +1128,47 @@ namespace Wellelix
 			mn2885.Index = 3;
 			mn2059.Text = "Pagamento Comissão";
 			mn2059.Index = 5;
+			mn2059.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3220});
 			mn3220.Text = "Demonstrativo de Comissões";
 			mn3220.Index = 0;
 			mn3033.Text = "Relatório de Verificação de Fechamento por Comp.";
 			mn3033.Index = 6;
 			mn2060.Text = "Financeiro";
 			mn2060.Index = 4;
+			mn2060.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2061,
+			mn2062,
+			mn2063,
+			mn2064,
+			mn2065,
+			mn2066,
+			mn2067,
+			mn2068,
+			mn2069,
+			mn3092,
+			mn3093,
+			mn3096,
+			mn3095,
+			mn3103,
+			mn3104,
+			mn3105,
+			mn3218});
 			mn2061.Text = "Tabelas e Configurações";
 			mn2061.Index = 0;
+			mn2061.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2886,
+			mn3081,
+			mn3089,
+			mn3090,
+			mn2887,
+			mn2888,
+			mn2889,
+			mn2890,
+			mn2891,
+			mn2892,
+			mn3091,
+			mn2893});
 			mn2886.Text = "Classe de Documento Financeiro";
 			mn2886.Index = 0;
 			mn3081.Text = "Grupo Classe Documento";
@@ -767,6 +1195,15 @@ namespace Wellelix
 			mn2893.Index = 11;
 			mn2062.Text = "Negociações Financeiras";
 			mn2062.Index = 1;
+			mn2062.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2894,
+			mn2895,
+			mn2896,
+			mn2897,
+			mn2898,
+			mn2899,
+			mn2900,
+			mn2901});
 			mn2894.Text = "Pensões Alimentícias por Banco ";
 			mn2894.Index = 0;
 			mn2895.Text = "Retenção de Imposto";
@@ -785,6 +1222,12 @@ namespace Wellelix
 			mn2901.Index = 7;
 			mn2063.Text = "Documento Financeiro";
 			mn2063.Index = 2;
+			mn2063.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2902,
+			mn2903,
+			mn2904,
+			mn2905,
+			mn3232});
 			mn2902.Text = "Documentos Financeiros";
 			mn2902.Index = 0;
 			mn2903.Text = "Documentos Financeiros por Competência";
@@ -797,16 +1240,29 @@ namespace Wellelix
 			mn3232.Index = 4;
 			mn2064.Text = "Documento Bancário";
 			mn2064.Index = 3;
+			mn2064.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2906});
 			mn2906.Text = "Documento Bancário";
 			mn2906.Index = 0;
 			mn2065.Text = "Faturas e Boletos";
 			mn2065.Index = 4;
+			mn2065.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2907,
+			mn2908});
 			mn2907.Text = "Negociação Bancária";
 			mn2907.Index = 0;
 			mn2908.Text = "Negociação Retorno Bancário";
 			mn2908.Index = 1;
 			mn2066.Text = "Quitações";
 			mn2066.Index = 5;
+			mn2066.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2909,
+			mn2910,
+			mn2911,
+			mn2912,
+			mn2913,
+			mn3123,
+			mn3368});
 			mn2909.Text = "Documentos Financeiros";
 			mn2909.Index = 0;
 			mn2910.Text = "Documentos Financeiros por Competência";
@@ -823,12 +1279,19 @@ namespace Wellelix
 			mn3368.Index = 6;
 			mn2067.Text = "Carta de Cobrança";
 			mn2067.Index = 6;
+			mn2067.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2914,
+			mn3293});
 			mn2914.Text = "Emissão de Cartas Benef.Com Preço Reajustado";
 			mn2914.Index = 0;
 			mn3293.Text = "Cartas Emitidas";
 			mn3293.Index = 1;
 			mn2068.Text = "Controle Inadimplência";
 			mn2068.Index = 7;
+			mn2068.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2915,
+			mn3279,
+			mn3281});
 			mn2915.Text = "Suspensão por Inadimplência";
 			mn2915.Index = 0;
 			mn3279.Text = "Contratantes Inadimplentes";
@@ -837,6 +1300,18 @@ namespace Wellelix
 			mn3281.Index = 2;
 			mn2069.Text = "Conta Corrente";
 			mn2069.Index = 8;
+			mn2069.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2916,
+			mn2917,
+			mn3124,
+			mn2919,
+			mn2920,
+			mn2921,
+			mn2922,
+			mn2923,
+			mn2924,
+			mn2925,
+			mn2926});
 			mn2916.Text = "Abertura Contábil Documento Financeiro";
 			mn2916.Index = 0;
 			mn2917.Text = "Agências Bancárias";
@@ -877,8 +1352,24 @@ namespace Wellelix
 			mn3218.Index = 16;
 			mn2070.Text = "Diversos";
 			mn2070.Index = 5;
+			mn2070.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2071,
+			mn2072,
+			mn2073,
+			mn2074});
 			mn2071.Text = "ANS";
 			mn2071.Index = 0;
+			mn2071.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2927,
+			mn2928,
+			mn2929,
+			mn3151,
+			mn3292,
+			mn3343,
+			mn3395,
+			mn3417,
+			mn3563,
+			mn3564});
 			mn2927.Text = "Realização do Pagamento da TSS";
 			mn2927.Index = 0;
 			mn2928.Text = "Despesa Assistencial";
@@ -901,6 +1392,12 @@ namespace Wellelix
 			mn3564.Index = 9;
 			mn2072.Text = "PTU";
 			mn2072.Index = 1;
+			mn2072.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2930,
+			mn2931,
+			mn2932,
+			mn3275,
+			mn3324});
 			mn2930.Text = "Resumo das Movimentações por Contratante";
 			mn2930.Index = 0;
 			mn2931.Text = "Resumo Movimentação de Produtos";
@@ -913,6 +1410,19 @@ namespace Wellelix
 			mn3324.Index = 4;
 			mn2073.Text = "Contábeis";
 			mn2073.Index = 2;
+			mn2073.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2938,
+			mn2939,
+			mn2940,
+			mn2941,
+			mn2942,
+			mn3040,
+			mn3041,
+			mn3042,
+			mn3043,
+			mn3495,
+			mn3156,
+			mn3561});
 			mn2938.Text = "Centro de Custo";
 			mn2938.Index = 0;
 			mn2939.Text = "Conta Contábil";
@@ -935,6 +1445,12 @@ namespace Wellelix
 			mn3495.Index = 9;
 			mn3156.Text = "Livros Auxiliares";
 			mn3156.Index = 10;
+			mn3156.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2933,
+			mn2934,
+			mn2935,
+			mn2936,
+			mn2937});
 			mn2933.Text = "Contratos Emitidos e Cancelados";
 			mn2933.Index = 0;
 			mn2934.Text = "Contratos Recebidos e Restituídos";
@@ -947,16 +1463,33 @@ namespace Wellelix
 			mn2937.Index = 4;
 			mn3561.Text = "Quadro DIOPS";
 			mn3561.Index = 11;
+			mn3561.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3562});
 			mn3562.Text = "Relatório Eventos - DIOPS";
 			mn3562.Index = 0;
 			mn2074.Text = "Integração ERP";
 			mn2074.Index = 3;
+			mn2074.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn2943,
+			mn3358,
+			mn1890});
 			mn2943.Text = "Erros na Integração ERP";
 			mn2943.Index = 0;
 			mn3358.Text = "Provisionamento de Despesas";
 			mn3358.Index = 1;
 			mn1890.Text = "Conciliação";
 			mn1890.Index = 2;
+			mn1890.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn1891,
+			mn3025,
+			mn1896,
+			mn1897,
+			mn3034,
+			mn3312,
+			mn3314,
+			mn3315,
+			mn3323,
+			mn3360});
 			mn1891.Text = "Conciliação Baixas TI";
 			mn1891.Index = 0;
 			mn3025.Text = "Conciliação de Documentos de Receita";
@@ -979,8 +1512,17 @@ namespace Wellelix
 			mn3360.Index = 9;
 			mn3161.Text = "Néfron";
 			mn3161.Index = 6;
+			mn3161.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn1684});
 			mn1684.Text = "Solicitação Serviço";
 			mn1684.Index = 0;
+			mn1684.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn1683,
+			mn1700,
+			mn1702,
+			mn1698,
+			mn3277,
+			mn3328});
 			mn1683.Text = "Custos das Solicitações de Serviço";
 			mn1683.Index = 0;
 			mn1700.Text = "Saldo Solicitações";
@@ -995,6 +1537,16 @@ namespace Wellelix
 			mn3328.Index = 5;
 			mn3375.Text = "PPA";
 			mn3375.Index = 7;
+			mn3375.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3376,
+			mn3378,
+			mn3381,
+			mn3383,
+			mn3386,
+			mn3385,
+			mn3387,
+			mn3388,
+			mn3517});
 			mn3376.Text = "Registro de Contratos";
 			mn3376.Index = 0;
 			mn3378.Text = "Registro Contrato Contrap.Emitidas";
@@ -1015,6 +1567,12 @@ namespace Wellelix
 			mn3517.Index = 8;
 			mn3448.Text = "RAUFI";
 			mn3448.Index = 8;
+			mn3448.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3449,
+			mn3450,
+			mn3451,
+			mn3452,
+			mn3453});
 			mn3449.Text = "Prestador por Daldaren";
 			mn3449.Index = 0;
 			mn3450.Text = "Produção Médica por Prestador";
@@ -1027,6 +1585,10 @@ namespace Wellelix
 			mn3453.Index = 4;
 			mn3364.Text = "Inf. Gerenciais";
 			mn3364.Index = 8;
+			mn3364.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			mn3363,
+			mn3553,
+			mn3523});
 			mn3363.Text = "Painel Gerencial Contas Médicas";
 			mn3363.Index = 0;
 			mn3553.Text = "Atualiza Path Armazenamento";
@@ -1038,6 +1600,7 @@ namespace Wellelix
 			// 
 			this.Name = "FrmCardio";
 			this.Text = "Cardio";
+			this.Menu = this.mainMenu1;
 			this.Size = new System.Drawing.Size(1024, 768);
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("FrameMain.Image", new System.Globalization.CultureInfo("en-US"))));

@@ -73,6 +73,7 @@ namespace Wellelix
 		/// Variável de designer requerida.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.MainMenu mainMenu1;
 
         /// <summary>
         /// The MenuItem fields below are declared in no numeric order, and field order never sets
