@@ -67,6 +67,103 @@ namespace Wellelix
 		{
 			this.telosThread = telosThread;
 			InitializeComponent();
+			InitializeOptions();
+		}
+
+		/// <summary>
+		/// Monta a tabela de options: uma por item de menu que abre uma option, com o nome do item.
+		/// </summary>
+		private void InitializeOptions()
+		{
+			this.telosOptions = new TelosHashTable();
+			this.telosOptions["mn:2627"] = new Telos.Client.Component.TelosMenu(this.mn2627.Text);
+			this.telosOptions["mn:2628"] = new Telos.Client.Component.TelosMenu(this.mn2628.Text);
+			this.telosOptions["mn:2629"] = new Telos.Client.Component.TelosMenu(this.mn2629.Text);
+			this.telosOptions["mn:2630"] = new Telos.Client.Component.TelosMenu(this.mn2630.Text);
+			this.telosOptions["mn:2631"] = new Telos.Client.Component.TelosMenu(this.mn2631.Text);
+			this.telosOptions["mn:2632"] = new Telos.Client.Component.TelosMenu(this.mn2632.Text);
+			this.telosOptions["mn:2633"] = new Telos.Client.Component.TelosMenu(this.mn2633.Text);
+			this.telosOptions["mn:2634"] = new Telos.Client.Component.TelosMenu(this.mn2634.Text);
+			this.telosOptions["mn:2635"] = new Telos.Client.Component.TelosMenu(this.mn2635.Text);
+			this.telosOptions["mn:2636"] = new Telos.Client.Component.TelosMenu(this.mn2636.Text);
+			this.telosOptions["mn:2637"] = new Telos.Client.Component.TelosMenu(this.mn2637.Text);
+			this.telosOptions["mn:2638"] = new Telos.Client.Component.TelosMenu(this.mn2638.Text);
+			this.telosOptions["mn:2639"] = new Telos.Client.Component.TelosMenu(this.mn2639.Text);
+			this.telosOptions["mn:2640"] = new Telos.Client.Component.TelosMenu(this.mn2640.Text);
+			this.telosOptions["mn:2641"] = new Telos.Client.Component.TelosMenu(this.mn2641.Text);
+			this.telosOptions["mn:2642"] = new Telos.Client.Component.TelosMenu(this.mn2642.Text);
+			this.telosOptions["mn:2643"] = new Telos.Client.Component.TelosMenu(this.mn2643.Text);
+			this.telosOptions["mn:2644"] = new Telos.Client.Component.TelosMenu(this.mn2644.Text);
+			this.telosOptions["mn:2645"] = new Telos.Client.Component.TelosMenu(this.mn2645.Text);
+			this.telosOptions["mn:2646"] = new Telos.Client.Component.TelosMenu(this.mn2646.Text);
+			this.telosOptions["mn:2647"] = new Telos.Client.Component.TelosMenu(this.mn2647.Text);
+			this.telosOptions["mn:2648"] = new Telos.Client.Component.TelosMenu(this.mn2648.Text);
+			this.telosOptions["mn:2649"] = new Telos.Client.Component.TelosMenu(this.mn2649.Text);
+			this.telosOptions["mn:2650"] = new Telos.Client.Component.TelosMenu(this.mn2650.Text);
+			this.telosOptions["mn:2651"] = new Telos.Client.Component.TelosMenu(this.mn2651.Text);
+			this.telosOptions["mn:2652"] = new Telos.Client.Component.TelosMenu(this.mn2652.Text);
+			this.telosOptions["mn:2653"] = new Telos.Client.Component.TelosMenu(this.mn2653.Text);
+			this.telosOptions["mn:2654"] = new Telos.Client.Component.TelosMenu(this.mn2654.Text);
+			this.telosOptions["mn:2655"] = new Telos.Client.Component.TelosMenu(this.mn2655.Text);
+			this.telosOptions["mn:2657"] = new Telos.Client.Component.TelosMenu(this.mn2657.Text);
+			this.telosOptions["mn:2658"] = new Telos.Client.Component.TelosMenu(this.mn2658.Text);
+			this.telosOptions["mn:2659"] = new Telos.Client.Component.TelosMenu(this.mn2659.Text);
+			this.telosOptions["mn:2660"] = new Telos.Client.Component.TelosMenu(this.mn2660.Text);
+			this.telosOptions["mn:2661"] = new Telos.Client.Component.TelosMenu(this.mn2661.Text);
+			this.telosOptions["mn:2662"] = new Telos.Client.Component.TelosMenu(this.mn2662.Text);
+			this.telosOptions["mn:2663"] = new Telos.Client.Component.TelosMenu(this.mn2663.Text);
+			this.telosOptions["mn:2664"] = new Telos.Client.Component.TelosMenu(this.mn2664.Text);
+			this.telosOptions["mn:2665"] = new Telos.Client.Component.TelosMenu(this.mn2665.Text);
+			this.telosOptions["mn:2666"] = new Telos.Client.Component.TelosMenu(this.mn2666.Text);
+			this.telosOptions["mn:2667"] = new Telos.Client.Component.TelosMenu(this.mn2667.Text);
+			this.telosOptions["mn:2668"] = new Telos.Client.Component.TelosMenu(this.mn2668.Text);
+			this.telosOptions["mn:2669"] = new Telos.Client.Component.TelosMenu(this.mn2669.Text);
+			this.telosOptions["mn:2670"] = new Telos.Client.Component.TelosMenu(this.mn2670.Text);
+			this.telosOptions["mn:2671"] = new Telos.Client.Component.TelosMenu(this.mn2671.Text);
+			this.telosOptions["mn:2672"] = new Telos.Client.Component.TelosMenu(this.mn2672.Text);
+			this.telosOptions["mn:2673"] = new Telos.Client.Component.TelosMenu(this.mn2673.Text);
+			this.telosOptions["mn:2674"] = new Telos.Client.Component.TelosMenu(this.mn2674.Text);
+			this.telosOptions["mn:2675"] = new Telos.Client.Component.TelosMenu(this.mn2675.Text);
+			this.telosOptions["mn:2676"] = new Telos.Client.Component.TelosMenu(this.mn2676.Text);
+			this.telosOptions["mn:2677"] = new Telos.Client.Component.TelosMenu(this.mn2677.Text);
+			this.telosOptions["mn:2678"] = new Telos.Client.Component.TelosMenu(this.mn2678.Text);
+			this.telosOptions["mn:2679"] = new Telos.Client.Component.TelosMenu(this.mn2679.Text);
+			this.telosOptions["mn:2680"] = new Telos.Client.Component.TelosMenu(this.mn2680.Text);
+			this.telosOptions["mn:2681"] = new Telos.Client.Component.TelosMenu(this.mn2681.Text);
+			this.telosOptions["mn:2682"] = new Telos.Client.Component.TelosMenu(this.mn2682.Text);
+			this.telosOptions["mn:2683"] = new Telos.Client.Component.TelosMenu(this.mn2683.Text);
+			this.telosOptions["mn:2684"] = new Telos.Client.Component.TelosMenu(this.mn2684.Text);
+			this.telosOptions["mn:2685"] = new Telos.Client.Component.TelosMenu(this.mn2685.Text);
+			this.telosOptions["mn:2686"] = new Telos.Client.Component.TelosMenu(this.mn2686.Text);
+			this.telosOptions["mn:2687"] = new Telos.Client.Component.TelosMenu(this.mn2687.Text);
+			this.telosOptions["mn:2688"] = new Telos.Client.Component.TelosMenu(this.mn2688.Text);
+			this.telosOptions["mn:2689"] = new Telos.Client.Component.TelosMenu(this.mn2689.Text);
+			this.telosOptions["mn:2690"] = new Telos.Client.Component.TelosMenu(this.mn2690.Text);
+			this.telosOptions["mn:2691"] = new Telos.Client.Component.TelosMenu(this.mn2691.Text);
+			this.telosOptions["mn:2692"] = new Telos.Client.Component.TelosMenu(this.mn2692.Text);
+			this.telosOptions["mn:2693"] = new Telos.Client.Component.TelosMenu(this.mn2693.Text);
+			this.telosOptions["mn:2694"] = new Telos.Client.Component.TelosMenu(this.mn2694.Text);
+			this.telosOptions["mn:2695"] = new Telos.Client.Component.TelosMenu(this.mn2695.Text);
+			this.telosOptions["mn:2696"] = new Telos.Client.Component.TelosMenu(this.mn2696.Text);
+			this.telosOptions["mn:2697"] = new Telos.Client.Component.TelosMenu(this.mn2697.Text);
+			this.telosOptions["mn:2698"] = new Telos.Client.Component.TelosMenu(this.mn2698.Text);
+			this.telosOptions["mn:2699"] = new Telos.Client.Component.TelosMenu(this.mn2699.Text);
+			this.telosOptions["mn:2700"] = new Telos.Client.Component.TelosMenu(this.mn2700.Text);
+			this.telosOptions["mn:2701"] = new Telos.Client.Component.TelosMenu(this.mn2701.Text);
+			this.telosOptions["mn:2702"] = new Telos.Client.Component.TelosMenu(this.mn2702.Text);
+			this.telosOptions["mn:2703"] = new Telos.Client.Component.TelosMenu(this.mn2703.Text);
+			this.telosOptions["mn:2704"] = new Telos.Client.Component.TelosMenu(this.mn2704.Text);
+			this.telosOptions["mn:2705"] = new Telos.Client.Component.TelosMenu(this.mn2705.Text);
+			this.telosOptions["mn:2706"] = new Telos.Client.Component.TelosMenu(this.mn2706.Text);
+			this.telosOptions["mn:2707"] = new Telos.Client.Component.TelosMenu(this.mn2707.Text);
+			this.telosOptions["mn:2708"] = new Telos.Client.Component.TelosMenu(this.mn2708.Text);
+			this.telosOptions["mn:2709"] = new Telos.Client.Component.TelosMenu(this.mn2709.Text);
+			this.telosOptions["mn:2710"] = new Telos.Client.Component.TelosMenu(this.mn2710.Text);
+			this.telosOptions["mn:2711"] = new Telos.Client.Component.TelosMenu(this.mn2711.Text);
+			this.telosOptions["mn:2712"] = new Telos.Client.Component.TelosMenu(this.mn2712.Text);
+			this.telosOptions["mn:2713"] = new Telos.Client.Component.TelosMenu(this.mn2713.Text);
+			this.telosOptions["mn:2714"] = new Telos.Client.Component.TelosMenu(this.mn2714.Text);
+			this.telosOptions["mn:2715"] = new Telos.Client.Component.TelosMenu(this.mn2715.Text);
 		}
 
 		/// <summary>

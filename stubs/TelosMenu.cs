@@ -1,5 +1,10 @@
-// Stand-in for the Telos client framework: a menu option and the thread that opens it.
+// Stand-in for the Telos client framework: a menu option and the thread that opens it. The real
+// framework builds the option's screen from its server; the stand-in opens a plain window whose
+// title is the option's name.
 using System;
+using System.Windows.Forms;
+
+using Telos.Client.Context;
 
 namespace Telos.Client.Component
 {
@@ -8,6 +13,15 @@ namespace Telos.Client.Component
 	/// </summary>
 	public class TelosMenu
 	{
+		public TelosMenu(string name)
+		{
+			Name = name;
+		}
+
+		/// <summary>
+		/// Name of the option.
+		/// </summary>
+		public string Name { get; private set; }
 	}
 
 	/// <summary>
@@ -15,10 +29,19 @@ namespace Telos.Client.Component
 	/// </summary>
 	public class TelosMenuThread : IDisposable
 	{
+		/// <summary>
+		/// The option to open.
+		/// </summary>
 		public TelosMenu Menu { get; set; }
 
-		public void Open(Telos.Client.Context.TelosThreadContext context)
+		/// <summary>
+		/// Opens the option in the given thread context: a window titled with its name.
+		/// </summary>
+		public void Open(TelosThreadContext context)
 		{
+			Form window = new Form();
+			window.Text = Menu.Name;
+			window.Show();
 		}
 
 		public void Dispose()

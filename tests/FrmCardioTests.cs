@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Telos.Client.Context;
 using Wellelix;
@@ -35,6 +36,26 @@ public class FrmCardioTests
 			Assert.Equal(21, maps.Count);
 			Assert.Equal("Mapeamento de Código de Empresa", maps[0].Text);
 			Assert.Equal("Mapeamento do Código de Tipo de Imposto", maps[20].Text);
+		}
+	}
+
+	[Fact]
+	public void EachOptionItemOpensAWindowTitledWithItsText()
+	{
+		using (var form = new FrmCardio(new TelosThreadContext()))
+		{
+			List<MenuItem> items = Descendants(form.Menu.MenuItems).ToList();
+			for (int number = 2627; number <= 2715; number++)
+			{
+				if (number == 2656)
+					continue;
+				FieldInfo field = typeof(FrmCardio).GetField("mn" + number, BindingFlags.NonPublic | BindingFlags.Instance);
+				MenuItem option = items.Single(item => item == field.GetValue(form));
+				option.PerformClick();
+				Form window = Application.OpenForms.Cast<Form>().Single(open => open != form);
+				Assert.Equal(option.Text, window.Text);
+				window.Close();
+			}
 		}
 	}
 
