@@ -15,6 +15,7 @@ public class FrmCardioTests
 		{
 			Assert.Equal("Cardio", form.Text);
 			Assert.Equal(FormWindowState.Maximized, form.WindowState);
+			Assert.Equal(new System.Drawing.Size(1024, 768), form.Size);
 			Assert.NotNull(form.BackgroundImage);
 			Assert.NotNull(form.LeftPanel.BackgroundImage);
 		}
